@@ -4,11 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data.OleDb;
 
-using PELNEVEL.Basin;
-using PELNEVEL.BottomHoleCoord;
-using PELNEVEL.Components.FlexCell;
-using PELNEVEL.SizedTextBox;
-using PELNEVEL.SplashScreen;
 using PELNEVEL.Utility;
 
 

@@ -17,8 +17,6 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 	/// </summary>
 	public partial class frmMain : System.Windows.Forms.Form
 	{
-		private System.ComponentModel.IContainer components = null;
-
 		//Contants for folder names used in MEWLA Manager
 		private string SAVED_APPLICATIONS = "Saved_Applications";
 		private string SIGNATURE = "Signature";

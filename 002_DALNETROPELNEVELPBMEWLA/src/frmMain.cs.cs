@@ -12,6 +12,7 @@ using System.Net.Mail;
 
 using ICSharpCode.SharpZipLib.Zip;
 using BottomHoleCoordinates;
+using Outlook = Microsoft.Office.Interop.Outlook;
 
 namespace DALNETRO.PELNEVEL.PB.MEWLA
 {
