@@ -25,7 +25,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         /// The path is relative, so it is resolved against the process's current working directory,
         /// not the executable's folder.
         /// </summary>
-        private const string CONFIG_FILE = "config\\config.xml";
+        private static readonly string CONFIG_FILE = Path.Combine("config", "config.xml");
         private OdbcConnection dbConnection;
 
         #endregion

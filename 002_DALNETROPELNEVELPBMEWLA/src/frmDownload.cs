@@ -15,7 +15,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         /// FTPCheckAndDownload changes that directory, so a later read would look in the received
         /// folder.
         /// </summary>
-        private const string CONFIG_FILE = "config\\config.xml";
+        private static readonly string CONFIG_FILE = Path.Combine("config", "config.xml");
         private const string ZIP_PASSWORD = "ZIP_PASSWORD_PLACEHOLDER";
         private DataComm.FTP objFTP;
         
@@ -211,7 +211,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     {
 
                         string zipFile = (string)fileList[i];
-                        ZipUtil.ZipUtil.UnZipFiles(m_strReceivedPath + "\\" + zipFile, m_strReceivedPath, ZIP_PASSWORD, true);
+                        ZipUtil.ZipUtil.UnZipFiles(m_strReceivedPath + Path.DirectorySeparatorChar + zipFile, m_strReceivedPath, ZIP_PASSWORD, true);
 
                     }
 
@@ -252,7 +252,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 {
                     grdLicences.Row(i + 1).Height = 40;
                     grdLicences.Cell(i + 1, 2).Text = reviewDirectoryList[i];
-                    grdLicences.Cell(i + 1, 1).Text = getLastPart(reviewDirectoryList[i], '\\');
+                    grdLicences.Cell(i + 1, 1).Text = getLastPart(reviewDirectoryList[i], Path.DirectorySeparatorChar);
                 }
             }
 
@@ -296,7 +296,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
                 else if (cboRole.Text == USER_ROLE_ISSUE)
                 {
-                    objMain.setDirectories(directory, m_strIssuedPath, USER_ROLE_APPROVE);
+                    objMain.setDirectories(directory, m_strIssuedPath, USER_ROLE_ISSUE);
                 }   
                 
                 objMain.LoadFromFile(fileList[0]);

@@ -141,7 +141,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             // The copy must finish before the delete. If Copy throws, the delete below is never
             // reached, and the documents stay in the working folder.
-            ManitobaUtility.Copy(strCurrentDocumentRoot, strSaveDirectory + "\\" + txtLicence.Text);
+            ManitobaUtility.Copy(strCurrentDocumentRoot, strSaveDirectory + Path.DirectorySeparatorChar + txtLicence.Text);
             // The recursive delete removes the working folder with all its files and subfolders.
             Directory.Delete(strCurrentDocumentRoot, true);
         }

@@ -99,7 +99,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 		/// </summary>
 		private void LoadConfig()
 		{
-			XmlTextReader r = new XmlTextReader(Application.StartupPath + "\\config\\ftp_config.xml");
+			XmlTextReader r = new XmlTextReader(Path.Combine(Application.StartupPath, "config", "ftp_config.xml"));
 			// With no resolver set, external entities and DTD references in the config file are
 			// not fetched.
 			r.XmlResolver = null;

@@ -553,12 +553,12 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                         // township 50, range 3, PM 5 gives "Well_A-4-12-50-3-5PM". Other
                         // characters in the well name go into the path unchanged.
                         strCurrentApplicationFolderName = txtWellName.Text.Replace(" ", "_") + "-" + txtWellLocationLsd.Text + "-" + txtWellLocationSection.Text + "-" + txtWellLocationTownship.Text + "-" + txtWellLocationRange.Text + "-" + txtWellLocationPM.Text + "PM";
-                        strApplicationFolder = strRootFolder + "\\" + strCurrentApplicationFolderName;
+                        strApplicationFolder = strRootFolder + Path.DirectorySeparatorChar + strCurrentApplicationFolderName;
                         // The folder must be fully populated before ZipFiles runs, because the zip
                         // is built from its contents.
                         CreateFolderStructure(strApplicationFolder);
                         // The archive is written inside the same folder it is built from.
-                        strZipPath = strApplicationFolder + "\\MEWLA_" + strCurrentApplicationFolderName + ".mewla";
+                        strZipPath = strApplicationFolder + Path.DirectorySeparatorChar + "MEWLA_" + strCurrentApplicationFolderName + ".mewla";
                         ZipUtil.ZipUtil.ZipFiles(strApplicationFolder, strZipPath, "ZIP_PASSWORD_PLACEHOLDER");
                         oUplaoder = new DataComm.Uploader();
                         // The upload runs only after the zip call returns. Any exception from

@@ -47,7 +47,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             SolidBrush whiteBrush = new SolidBrush(Color.White);
             // The logo is loaded from the application's startup folder by a fixed file name. If
             // the file is missing, the Bitmap constructor throws and nothing on the page is drawn.
-            Bitmap logo = new Bitmap(Application.StartupPath + "\\mb_logo.jpg");
+            Bitmap logo = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "mb_logo.jpg"));
             // The logo box is 175 by 75 and its left edge is 250 in from the widened right margin,
             // so it ends 75 short of that edge.
             e.Graphics.DrawImage(logo, rightMargin - 250, (int)topMargin, 175, 75);

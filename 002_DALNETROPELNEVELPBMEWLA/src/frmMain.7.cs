@@ -100,9 +100,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogSurveyPlatte.FileNames) {
                     if(fileCount==0) {
-                        txtSurveyPlatte.Text=getExtension(fileName, "\\");
+                        txtSurveyPlatte.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtSurveyPlatte.Text=txtSurveyPlatte.Text+", "+getExtension(fileName, "\\");
+                        txtSurveyPlatte.Text=txtSurveyPlatte.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -122,9 +122,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogSurfaceLease.FileNames) {
                     if(fileCount==0) {
-                        txtSurfaceLease.Text=getExtension(fileName, "\\");
+                        txtSurfaceLease.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtSurfaceLease.Text=txtSurfaceLease.Text+", "+getExtension(fileName, "\\");
+                        txtSurfaceLease.Text=txtSurfaceLease.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -142,9 +142,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogConsentOfOccupant.FileNames) {
                     if(fileCount==0) {
-                        txtConsentOfOccupant.Text=getExtension(fileName, "\\");
+                        txtConsentOfOccupant.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtConsentOfOccupant.Text=txtConsentOfOccupant.Text+", "+getExtension(fileName, "\\");
+                        txtConsentOfOccupant.Text=txtConsentOfOccupant.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -163,9 +163,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogProductionAllocationLetter.FileNames) {
                     if(fileCount==0) {
-                        txtProductionAllocationLetter.Text=getExtension(fileName, "\\");
+                        txtProductionAllocationLetter.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtProductionAllocationLetter.Text=txtProductionAllocationLetter.Text+", "+getExtension(fileName, "\\");
+                        txtProductionAllocationLetter.Text=txtProductionAllocationLetter.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -183,9 +183,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogMineralLease.FileNames) {
                     if(fileCount==0) {
-                        txtMineralLease.Text=getExtension(fileName, "\\");
+                        txtMineralLease.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtMineralLease.Text=txtMineralLease.Text+", "+getExtension(fileName, "\\");
+                        txtMineralLease.Text=txtMineralLease.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -204,9 +204,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogDrillingProgram.FileNames) {
                     if(fileCount==0) {
-                        txtDrillingProgram.Text=getExtension(fileName, "\\");
+                        txtDrillingProgram.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtDrillingProgram.Text=txtDrillingProgram.Text+", "+getExtension(fileName, "\\");
+                        txtDrillingProgram.Text=txtDrillingProgram.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -224,9 +224,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogPreliminaryDirectionalSurvey.FileNames) {
                     if(fileCount==0) {
-                        txtPreliminaryDirectionalSurvey.Text=getExtension(fileName, "\\");
+                        txtPreliminaryDirectionalSurvey.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtPreliminaryDirectionalSurvey.Text=txtPreliminaryDirectionalSurvey.Text+", "+getExtension(fileName, "\\");
+                        txtPreliminaryDirectionalSurvey.Text=txtPreliminaryDirectionalSurvey.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -245,9 +245,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 int fileCount=0;
                 foreach(string fileName in oOpenFileDialogCoverLetter.FileNames) {
                     if(fileCount==0) {
-                        txtCoverLetter.Text=getExtension(fileName, "\\");
+                        txtCoverLetter.Text=getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     } else {
-                        txtCoverLetter.Text=txtCoverLetter.Text+", "+getExtension(fileName, "\\");
+                        txtCoverLetter.Text=txtCoverLetter.Text+", "+getExtension(fileName, Path.DirectorySeparatorChar.ToString());
                     }
                     fileCount++;
                 }               
@@ -265,101 +265,101 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
         /// </summary>
         private void CreateFolderStructure(string strRoot) {
             Directory.CreateDirectory(strRoot);
-            SaveToFile(strRoot+"\\"+strCurrentApplicationFolderName+".dwla");
+            SaveToFile(strRoot+Path.DirectorySeparatorChar+strCurrentApplicationFolderName+".dwla");
             int fileCount;
             if(oOpenFileDialogSignature!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+SIGNATURE);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+SIGNATURE);
                 // The folder is emptied before copying, so files from an earlier export do not
                 // linger under the same naming scheme.
-                DeleteFilesInFolder(strRoot+"\\"+SIGNATURE);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+SIGNATURE);
 				string strSourceName=oOpenFileDialogSignature.FileName;
                 // The signature is a single file copied under the fixed name SIGNATURE.<ext>,
                 // overwriting any existing copy. getExtension with "." keeps only the text after
                 // the last dot, e.g. "C:\sig\me.jpg" gives "jpg".
-                System.IO.File.Copy(strSourceName, strRoot+"\\"+SIGNATURE+"\\"+SIGNATURE+"."+getExtension(oOpenFileDialogSignature.FileName, "."), true);
+                System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SIGNATURE+Path.DirectorySeparatorChar+SIGNATURE+"."+getExtension(oOpenFileDialogSignature.FileName, "."), true);
             }
 
             if(oOpenFileDialogSurveyPlatte!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+SURVEY_PLATTE);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE);
                 // If three files were exported before and two are exported now, clearing first
                 // stops the old third file from staying next to the new ones.
-                DeleteFilesInFolder(strRoot+"\\"+SURVEY_PLATTE);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE);
                 // Numbering starts at 1 and follows the order of FileNames, e.g. three files give
                 // SURVEY_PLATTE1, SURVEY_PLATTE2 and SURVEY_PLATTE3.
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurveyPlatte.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+SURVEY_PLATTE+"\\"+SURVEY_PLATTE+(fileCount)+"."+getExtension(oOpenFileDialogSurveyPlatte.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE+Path.DirectorySeparatorChar+SURVEY_PLATTE+(fileCount)+"."+getExtension(oOpenFileDialogSurveyPlatte.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogSurfaceLease!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+SURFACE_LEASE);
-                DeleteFilesInFolder(strRoot+"\\"+SURFACE_LEASE);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurfaceLease.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+SURFACE_LEASE+"\\"+SURFACE_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogSurfaceLease.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE+Path.DirectorySeparatorChar+SURFACE_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogSurfaceLease.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogConsentOfOccupant!=null) {
-                Directory.CreateDirectory(strRoot+"\\\\"+CONSENT_OF_OCCUPANT);
-                DeleteFilesInFolder(strRoot+"\\\\"+CONSENT_OF_OCCUPANT);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogConsentOfOccupant.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+CONSENT_OF_OCCUPANT+"\\"+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(oOpenFileDialogConsentOfOccupant.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(oOpenFileDialogConsentOfOccupant.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogMineralLease!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+MINERAL_LEASE);
-                DeleteFilesInFolder(strRoot+"\\"+MINERAL_LEASE);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogMineralLease.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+MINERAL_LEASE+"\\"+MINERAL_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogMineralLease.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE+Path.DirectorySeparatorChar+MINERAL_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogMineralLease.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogDrillingProgram!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+DRILLING_PROGRAM);
-                DeleteFilesInFolder(strRoot+"\\"+DRILLING_PROGRAM);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogDrillingProgram.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+DRILLING_PROGRAM+"\\"+DRILLING_PROGRAM+(fileCount)+"."+getExtension(oOpenFileDialogDrillingProgram.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM+Path.DirectorySeparatorChar+DRILLING_PROGRAM+(fileCount)+"."+getExtension(oOpenFileDialogDrillingProgram.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogPreliminaryDirectionalSurvey!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+PRELIMINARY_DIRECTIONAL_SURVEY);
-                DeleteFilesInFolder(strRoot+"\\"+PRELIMINARY_DIRECTIONAL_SURVEY);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogPreliminaryDirectionalSurvey.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+PRELIMINARY_DIRECTIONAL_SURVEY+"\\"+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(oOpenFileDialogPreliminaryDirectionalSurvey.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(oOpenFileDialogPreliminaryDirectionalSurvey.FileName,"."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogCoverLetter!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+COVERL_ETTER);
-                DeleteFilesInFolder(strRoot+"\\"+COVERL_ETTER);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+COVERL_ETTER);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+COVERL_ETTER);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogCoverLetter.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+COVERL_ETTER+"\\"+COVERL_ETTER+(fileCount)+"."+getExtension(oOpenFileDialogCoverLetter.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+COVERL_ETTER+Path.DirectorySeparatorChar+COVERL_ETTER+(fileCount)+"."+getExtension(oOpenFileDialogCoverLetter.FileName,"."), true);
                     fileCount++;
                 }               
             }
 			if(oOpenFileDialogProductionAllocationLetter!=null) {
-                Directory.CreateDirectory(strRoot+"\\"+PRODUCTION_ALLOCATION_LETTER);
-                DeleteFilesInFolder(strRoot+"\\"+PRODUCTION_ALLOCATION_LETTER);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogProductionAllocationLetter.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+"\\"+PRODUCTION_ALLOCATION_LETTER+"\\"+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(oOpenFileDialogProductionAllocationLetter.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(oOpenFileDialogProductionAllocationLetter.FileName,"."), true);
                     fileCount++;
                 }               
             }
@@ -450,7 +450,6 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
 			dlgSave.Filter="DWLA Files (*.dwla)|*.dwla";
 			if(dlgSave.ShowDialog()==System.Windows.Forms.DialogResult.OK) {
 				this.Enabled=false;
-				SaveToFile(strCurrentFileName);
 				// strCurrentFileName takes the new path before the write, so later Save calls go
 				// to this file without asking again.
 				strCurrentFileName=dlgSave.FileName;

@@ -153,9 +153,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             // message is shown. A folder that exists but holds no files also shows no message.
             if (strCurrentDocumentRoot != "")
             {
-                if ( Directory.Exists(strCurrentDocumentRoot + "\\" + SIGNATURE))
+                if ( Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE))
                 {
-                    String[] Documents = Directory.GetFiles(strCurrentDocumentRoot + "\\" + SIGNATURE);
+                    String[] Documents = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE);
                     if (Documents.Length > 0)
                     {
                         // Only the first file in the signature folder is opened. The survey platte
@@ -173,9 +173,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + SURVEY_PLATTE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE))
                 {
-                    String[] Documents = Directory.GetFiles(strCurrentDocumentRoot + "\\" + SURVEY_PLATTE);
+                    String[] Documents = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE);
                     if (Documents.Length > 0)
                     {
                         for (int i = 0; i < Documents.Length; i++)
@@ -198,14 +198,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
             if(e.Col == 4 && e.Row > 0)
             {
-                // Column 4 in this branch is read from and cleared in grdSurfaceRights, not
-                // grdMineralRights, even though this handler fires for the mineral rights grid. A
-                // date check here therefore acts on whichever surface-rights cell shares the row
-                // and column.
-                Temp = grdSurfaceRights.Cell(e.Row, e.Col).Text; 
+                Temp = grdMineralRights.Cell(e.Row, e.Col).Text; 
                 if ((Temp != "" ) && !DateTime.TryParse(Temp, out TempDate) )
                 {
-                    grdSurfaceRights.Cell(e.Row, e.Col).Text = "";
+                    grdMineralRights.Cell(e.Row, e.Col).Text = "";
                     MessageBox.Show("Incorrect Date Format");
                 }
             }
@@ -305,8 +301,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
             //  Add the image
 
+            MemoryStream imageStream = new MemoryStream();
+            Image.Save(imageStream, ImageFormat.Png);
             iTextSharp.text.Image pdfImage
-                = iTextSharp.text.Image.GetInstance(Image, ImageFormat.Bmp);
+                = iTextSharp.text.Image.GetInstance(imageStream.ToArray());
             document.Add(pdfImage);
 
             // The licence wording starts on a new page so the form image stays alone on page one.
@@ -375,7 +373,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
             //  Add the image to the document
             pdfImage
-                = iTextSharp.text.Image.GetInstance(Application.StartupPath + "\\CheckList.jpg");
+                = iTextSharp.text.Image.GetInstance(Path.Combine(Application.StartupPath, "CheckList.jpg"));
             document.Add(pdfImage);
 
             //  Close the document

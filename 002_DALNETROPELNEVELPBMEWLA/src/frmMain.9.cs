@@ -33,7 +33,7 @@ public partial class frmMain : Form
 			oGraphics.FillRectangle(oSolidBrushWhite, 0, 0, iRight, iBottom);
 			// The logo is loaded from the startup folder on every print. A missing file makes the
 			// Bitmap constructor throw, and then nothing on the form is printed.
-			Bitmap bmpEMR = new Bitmap(Application.StartupPath + @"\mb_logo.jpg");
+			Bitmap bmpEMR = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "mb_logo.jpg"));
 			// Drawn 3 px in from the right edge, so a 217-wide image ends at iRight - 3.
 			oGraphics.DrawImage(bmpEMR, iRight - 220, iTop, 217, 65);
 			int iMargin = iLeft;
@@ -487,12 +487,12 @@ public partial class frmMain : Form
 			// The reviewer and director signature images are loaded from the startup folder and
 			// drawn 50 px above the date row so they sit on their signature lines. A missing file
 			// makes the Bitmap constructor throw.
-			Bitmap bmpReviewedBy = new Bitmap(Application.StartupPath + @"\res.jpg");
+			Bitmap bmpReviewedBy = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "res.jpg"));
 			oGraphics.DrawImage(bmpReviewedBy, iCol, iRow - 50, 150, 75);
 			oGraphics.DrawLine(oPen, iCol, iRow + iOffset, iCol + 150, iRow + iOffset);
 			oGraphics.DrawString("Reviewed by:", oFontSmall, oSolidBrushBlack, iCol + 25, iRow + iOffset);
 			iCol = iLeft + 550;
-			Bitmap bmpDirectorOfPetroleum = new Bitmap(Application.StartupPath + @"\ds.jpg");
+			Bitmap bmpDirectorOfPetroleum = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "ds.jpg"));
 			oGraphics.DrawImage(bmpDirectorOfPetroleum, iCol, iRow - 50, 150, 75);
 			oGraphics.DrawLine(oPen, iCol, iRow + iOffset, iCol + 150, iRow + iOffset);
 			oGraphics.DrawString("Director of Petroleum", oFontSmall, oSolidBrushBlack, iCol + 25, iRow + iOffset);
@@ -509,10 +509,15 @@ public partial class frmMain : Form
 				// be edited or clicked again during that time. If either call throws, the line
 				// that enables it again is skipped and the form stays disabled.
 				this.Enabled = false;
+				if (m_strApplicationMode == USER_ROLE_ISSUE)
+				{
+					IssueLicence();
+				}
 				SendEmail();
 				// The file is named after the licence number and saved under
 				// strCurrentDocumentRoot. It is saved only after SendEmail returns.
-				SaveToFile(strCurrentDocumentRoot + "\\" + txtLicence.Text + ".dwla");
+				SaveToFile(strCurrentDocumentRoot + System.IO.Path.DirectorySeparatorChar + txtLicence.Text + ".dwla");
+				MoveDocuments();
 				this.Enabled = true;
 			}
 		}

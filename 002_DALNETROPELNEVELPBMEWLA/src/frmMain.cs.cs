@@ -263,7 +263,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         private void SendEmail()
         {
             //first save the file to pdf
-            string pdfName = strCurrentDocumentRoot + "\\"  + txtLicence.Text + ".pdf";
+            string pdfName = strCurrentDocumentRoot + Path.DirectorySeparatorChar  + txtLicence.Text + ".pdf";
             string docName = txtLicence.Text + ".pdf";
             PrintToPDF(pdfName);
 
@@ -291,11 +291,14 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
         /// <summary>
         /// Process.Start opens the file with whatever application the shell associates with its
-        /// type.
+        /// type; where there is no Windows shell, xdg-open does that.
         /// </summary>
         private void OpenDocument(string strFileName)
         {
-            System.Diagnostics.Process.Start(strFileName);
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + strFileName + "\"");
+            else
+                System.Diagnostics.Process.Start(strFileName);
 
         }
 
@@ -307,9 +310,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + SURFACE_LEASE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + SURFACE_LEASE);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -329,9 +332,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + CONSENT_OF_OCCUPANT))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + CONSENT_OF_OCCUPANT);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -678,9 +681,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + PRODUCTION_ALLOCATION_LETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + PRODUCTION_ALLOCATION_LETTER);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -701,9 +704,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + MINERAL_LEASE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + MINERAL_LEASE);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -723,9 +726,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + DRILLING_PROGRAM))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + DRILLING_PROGRAM);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -747,9 +750,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + PRELIMINARY_DIRECTIONAL_SURVEY))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + PRELIMINARY_DIRECTIONAL_SURVEY);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -770,9 +773,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + COVERL_ETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + "\\" + COVERL_ETTER);
+                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -797,9 +800,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + SIGNATURE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + SIGNATURE);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE);
                     if (dirs.Length == 0)
                     {
                         cmdViewSignature.Enabled = false;
@@ -812,9 +815,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblSigNS.Visible = true;
                 }
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + SURVEY_PLATTE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + SURVEY_PLATTE);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE);
                     if (dirs.Length == 0)
                     {
                         cmdViewSurveyPlatte.Enabled = false;
@@ -829,9 +832,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblSurveyPlatteNS.Visible = true;
                 }
 
-               if (Directory.Exists(strCurrentDocumentRoot + "\\" + SURFACE_LEASE))
+               if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + SURFACE_LEASE);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
                     if (dirs.Length == 0)
                     {
                         cmdViewSurfaceLease.Enabled = false;
@@ -844,9 +847,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblSurfaceLeaseNS.Visible = true;
                 }
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + CONSENT_OF_OCCUPANT))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + CONSENT_OF_OCCUPANT);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
                     if (dirs.Length == 0)
                     {
                         cmdViewConsentOfOccupant.Enabled = false;
@@ -859,9 +862,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblConsentOfOccupantNS.Visible = true;
                 }
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + PRODUCTION_ALLOCATION_LETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + PRODUCTION_ALLOCATION_LETTER);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
                     if (dirs.Length == 0)
                     {
                         cmdViewProductionAllocationLetter.Enabled = false;
@@ -875,9 +878,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
 
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + MINERAL_LEASE))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + MINERAL_LEASE);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
                     if (dirs.Length == 0)
                     {
                         cmdViewMineralLease.Enabled = false;
@@ -892,9 +895,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
 
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + DRILLING_PROGRAM))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + DRILLING_PROGRAM);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
                     if (dirs.Length == 0)
                     {
                         cmdViewDrillingProgram.Enabled = false;
@@ -908,9 +911,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 }
 
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + PRELIMINARY_DIRECTIONAL_SURVEY))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + PRELIMINARY_DIRECTIONAL_SURVEY);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
                     if (dirs.Length == 0)
                     {
                         cmdViewPreliminaryDirectionalSurvey.Enabled = false;
@@ -923,9 +926,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblPreliminaryDirectionalSurveyNS.Visible = true;
                 }
  
-                if (Directory.Exists(strCurrentDocumentRoot + "\\" + COVERL_ETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + "\\" + COVERL_ETTER);
+                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER);
                     if (dirs.Length == 0)
                     {
                         cmdViewCoverLetter.Enabled = false;
