@@ -1,5 +1,5 @@
-// Stand-in for the missing contacts form: the department's contacts that frmMain's
-// lblGeneralEnquery and lblPauletteSeymour labels name, closed with OK.
+// The department's contacts that frmMain's lblGeneralEnquery and lblPauletteSeymour labels name,
+// closed with OK.
 using System.Windows.Forms;
 
 namespace DALNETRO.PELNEVEL.PB.MEWLA
