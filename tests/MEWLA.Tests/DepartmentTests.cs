@@ -116,6 +116,7 @@ namespace MEWLA.Tests
 					return Convert.ToString(command.ExecuteScalar());
 				};
 				Assert.Equal("Aspen Ashdown Test", first("SELECT WELL_NAME FROM PETRO.WELL WHERE LICENCE = ?"));
+				Assert.Equal("Mississippian", first("SELECT GEO_PERIOD FROM PETRO.WELL_LICENCE WHERE LICENCE = ?"));
 				Assert.Equal("2", first("SELECT COUNT(*) FROM PETRO.WLIC_CASING WHERE LICENCE = ?"));
 				Assert.Equal("1.07-12-008-27W1.00", first("SELECT UWI FROM PETRO.UWI WHERE LICENCE = ?"));
 				Assert.Equal("1", first("SELECT COUNT(*) FROM PETRO.WLIC_LEG WHERE LICENCE = ?"));

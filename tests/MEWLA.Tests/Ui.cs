@@ -82,6 +82,16 @@ namespace MEWLA.Tests
 					else if (type == "System.Windows.Forms.CommonDialog+DialogForm")
 					{
 						object dialog = Get<object>(form, "owner");
+						// Mono's file dialog makes thumbnails of the pictures in its folder on a thread
+						// that waits for this one, and closing it while that runs hangs: stop the
+						// thread first, and answer on a later tick.
+						object thumbnails = Get<object>(Get<object>(dialog, "mwfFileView"), "thumbCreator");
+						if (thumbnails != null && !Get<bool>(thumbnails, "stopped"))
+						{
+							Set(thumbnails, "stopped", true);
+							answered.Remove(form);
+							continue;
+						}
 						Get<ComboBox>(dialog, "fileNameComboBox").Text = fileName;
 						Get<Button>(dialog, "openSaveButton").PerformClick();
 					}
