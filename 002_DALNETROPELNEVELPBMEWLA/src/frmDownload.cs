@@ -206,7 +206,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     }
 
                     // Unzipping starts only after every file has been fetched. Each archive is
-                    // expected at received path + "\\" + its remote name.
+                    // expected at received path + the separator + its remote name.
                     for (int i = 0; i < fileList.Count; i++)
                     {
 

@@ -366,7 +366,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
 		}
 
         /// <summary>
-        /// Returns the text after the last occurrence of strDelimiter. With "\\" this is the file
+        /// Returns the text after the last occurrence of strDelimiter. With the path separator this is the file
         /// name, e.g. "C:\a\plan.pdf" gives "plan.pdf". With "." it is the extension, "pdf". If the
         /// delimiter is absent, LastIndexOf returns -1, so the whole string comes back.
         /// </summary>

@@ -138,7 +138,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
         /// <summary>
         /// This only stores the paths and mode. It does no checking, and the View handlers later
-        /// build folder paths by joining strCurrentDocumentRoot with "\\".
+        /// build folder paths by joining strCurrentDocumentRoot with the path separator.
         /// </summary>
         public void setDirectories(String strRoot, String strSaveDir, String strMode )
         {

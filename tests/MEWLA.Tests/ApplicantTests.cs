@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
@@ -92,6 +93,20 @@ namespace MEWLA.Tests
 				Assert.Equal("SurveyPlatte", File.ReadAllText(Path.Combine(root, "Survey_Platte", "Survey_Platte1.pdf")));
 				Assert.Equal("ConsentOfOccupant", File.ReadAllText(Path.Combine(root, "Consent_Of_Occupant", "Consent_Of_Occupant1.pdf")));
 				Assert.Equal("Signature", File.ReadAllText(Path.Combine(root, "Signature", "Signature.jpg")));
+			}
+		}
+
+		[Fact]
+		public void SubmitIsRefusedWhileRequiredDocumentsAreMissing()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.LoadFromFile(Data("Sample.dwla"));
+				Attach(form, "Signature", "signature.jpg");
+				Assert.Equal(new[] { "One or More required fields are missing. Please see highlighted fields" },
+					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnSubmit_Click", null, EventArgs.Empty)));
+				Assert.Equal(Color.Black, Ui.Get<Label>(form, "lblSignature").ForeColor);
+				Assert.Equal(Color.Red, Ui.Get<Label>(form, "lblCoverLetter").ForeColor);
 			}
 		}
 

@@ -48,6 +48,53 @@ namespace MEWLA.Tests
 			return -1;
 		}
 
+		/// <summary>
+		/// Opens the application folder name from the list in role, as a click on its button does,
+		/// and presses the application's Issue Licence button; returns the licence number it showed.
+		/// </summary>
+		static string OpenAndPress(string role, string name, Action<Form> before = null)
+		{
+			string licence = null;
+			string[] texts;
+			using (frmDownload list = OpenList(DialogResult.No, out texts))
+			{
+				Ui.Get<ComboBox>(list, "cboRole").SelectedItem = role;
+				Grid grid = Ui.Get<Grid>(list, "grdLicences");
+				Grid.ButtonClickEventArgs click = new Grid.ButtonClickEventArgs(RowOf(grid, name), 1);
+				Ui.Answering(DialogResult.Yes, () => Ui.Call(list, "grdLicences_ButtonClick", grid, click), other: form =>
+				{
+					licence = Ui.Get<TextBox>(form, "txtLicence").Text;
+					if (before != null)
+						before(form);
+					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "cmdIssueLicence_Click", null, EventArgs.Empty));
+					form.Close();
+				});
+			}
+			return licence;
+		}
+
+		static string Query(string sql, string licence)
+		{
+			using (OdbcConnection db = new OdbcConnection("DSN=MEWLA;UID=mewla;PWD=mewla2026"))
+			{
+				db.Open();
+				OdbcCommand command = new OdbcCommand(sql, db);
+				command.Parameters.AddWithValue("licence", licence);
+				return Convert.ToString(command.ExecuteScalar());
+			}
+		}
+
+		/// <summary>
+		/// A copy of the sample application in the department's folder, under name.
+		/// </summary>
+		static string CopyOfSample(string folder, string name)
+		{
+			string application = Path.Combine(Folder(folder), name);
+			Directory.CreateDirectory(application);
+			File.Copy(ApplicantTests.Data("Sample.dwla"), Path.Combine(application, name + ".dwla"), true);
+			return application;
+		}
+
 		[Fact]
 		public void SubmittedApplicationIsDownloadedInReview()
 		{
@@ -82,50 +129,25 @@ namespace MEWLA.Tests
 		[Fact]
 		public void IssuingRecordsLicenceWritesApprovalAndMailAndMovesFolder()
 		{
-			string name = "Issue_Test";
-			string approved = Path.Combine(Folder("Approved"), name);
-			Directory.CreateDirectory(approved);
-			File.Copy(ApplicantTests.Data("Sample.dwla"), Path.Combine(approved, name + ".dwla"), true);
-
-			string licence = null;
-			string[] texts;
-			using (frmDownload list = OpenList(DialogResult.No, out texts))
+			string approved = CopyOfSample("Approved", "Issue_Test");
+			string licence = OpenAndPress("Issue", "Issue_Test", form =>
 			{
-				Ui.Get<ComboBox>(list, "cboRole").SelectedItem = "Issue";
-				Grid grid = Ui.Get<Grid>(list, "grdLicences");
-				Grid.ButtonClickEventArgs click = new Grid.ButtonClickEventArgs(RowOf(grid, name), 1);
-				Ui.Answering(DialogResult.Yes, () => Ui.Call(list, "grdLicences_ButtonClick", grid, click), other: form =>
-				{
-					licence = Ui.Get<TextBox>(form, "txtLicence").Text;
-					ArrayList conditions = Ui.Get<ArrayList>(form, "arrayListConditions");
-					Ui.Call(form, "addCondition");
-					((RichTextBox) conditions[0]).Text = "##company## keeps the lease road open.";
-					((RichTextBox) conditions[2]).Text = "Notify the department before spudding.";
-					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "cmdIssueLicence_Click", null, EventArgs.Empty));
-					form.Close();
-				});
-			}
+				ArrayList conditions = Ui.Get<ArrayList>(form, "arrayListConditions");
+				Ui.Call(form, "addCondition");
+				((RichTextBox) conditions[0]).Text = "##company## keeps the lease road open.";
+				((RichTextBox) conditions[2]).Text = "Notify the department before spudding.";
+			});
 
-			using (OdbcConnection db = new OdbcConnection("DSN=MEWLA;UID=mewla;PWD=mewla2026"))
-			{
-				db.Open();
-				Func<string, string> first = sql =>
-				{
-					OdbcCommand command = new OdbcCommand(sql, db);
-					command.Parameters.AddWithValue("licence", licence);
-					return Convert.ToString(command.ExecuteScalar());
-				};
-				Assert.Equal("Aspen Ashdown Test", first("SELECT WELL_NAME FROM PETRO.WELL WHERE LICENCE = ?"));
-				Assert.Equal("Mississippian", first("SELECT GEO_PERIOD FROM PETRO.WELL_LICENCE WHERE LICENCE = ?"));
-				Assert.Equal("2", first("SELECT COUNT(*) FROM PETRO.WLIC_CASING WHERE LICENCE = ?"));
-				Assert.Equal("1.07-12-008-27W1.00", first("SELECT UWI FROM PETRO.UWI WHERE LICENCE = ?"));
-				Assert.Equal("1", first("SELECT COUNT(*) FROM PETRO.WLIC_LEG WHERE LICENCE = ?"));
-				Assert.Equal("Ashdown Farms", first("SELECT SURF_OWNER FROM PETRO.WLIC_SURFACE_RIGHTS WHERE LICENCE = ?"));
-				Assert.Equal("FREEHOLD", first("SELECT MINERAL_OWNER FROM PETRO.WLIC_FREEHOLD WHERE LICENCE = ?"));
-				Assert.Equal("ASPEN ENERGY keeps the lease road open.",
-					first("SELECT DESCRIPTION FROM PETRO.WLIC_APPRCOND WHERE LICENCE = ? AND ROW_NO = 1"));
-				Assert.Equal("3", first("SELECT MAX(ROW_NO) FROM PETRO.WLIC_APPRCOND WHERE LICENCE = ?"));
-			}
+			Assert.Equal("Aspen Ashdown Test", Query("SELECT WELL_NAME FROM PETRO.WELL WHERE LICENCE = ?", licence));
+			Assert.Equal("Mississippian", Query("SELECT GEO_PERIOD FROM PETRO.WELL_LICENCE WHERE LICENCE = ?", licence));
+			Assert.Equal("2", Query("SELECT COUNT(*) FROM PETRO.WLIC_CASING WHERE LICENCE = ?", licence));
+			Assert.Equal("1", Query("SELECT COUNT(*) FROM PETRO.WLIC_LEG WHERE LICENCE = ?", licence));
+			Assert.Equal("1.07-12-008-27W1.00", Query("SELECT UWI FROM PETRO.UWI WHERE LICENCE = ?", licence));
+			Assert.Equal("Ashdown Farms", Query("SELECT SURF_OWNER FROM PETRO.WLIC_SURFACE_RIGHTS WHERE LICENCE = ?", licence));
+			Assert.Equal("FREEHOLD", Query("SELECT MINERAL_OWNER FROM PETRO.WLIC_FREEHOLD WHERE LICENCE = ?", licence));
+			Assert.Equal("ASPEN ENERGY keeps the lease road open.",
+				Query("SELECT DESCRIPTION FROM PETRO.WLIC_APPRCOND WHERE LICENCE = ? AND ROW_NO = 1", licence));
+			Assert.Equal("3", Query("SELECT MAX(ROW_NO) FROM PETRO.WLIC_APPRCOND WHERE LICENCE = ?", licence));
 
 			string issued = Path.Combine(Folder("Issued"), licence);
 			Assert.False(Directory.Exists(approved));
@@ -139,6 +161,17 @@ namespace MEWLA.Tests
 				.OrderBy(Directory.GetCreationTime).Last();
 			Assert.Contains("To: licensing@aspen.example", File.ReadAllLines(Path.Combine(mail, "mail.txt")));
 			Assert.True(File.Exists(Path.Combine(mail, licence + ".pdf")));
+		}
+
+		[Fact]
+		public void ApprovingMovesTheReviewedApplicationOnWithoutRecordingALicence()
+		{
+			string reviewed = CopyOfSample("Reviewed", "Approve_Test");
+			string licence = OpenAndPress("Approve", "Approve_Test");
+
+			Assert.False(Directory.Exists(reviewed));
+			Assert.True(File.Exists(Path.Combine(Folder("Approved"), licence, licence + ".dwla")));
+			Assert.Equal("0", Query("SELECT COUNT(*) FROM PETRO.WELL WHERE LICENCE = ?", licence));
 		}
 	}
 }
