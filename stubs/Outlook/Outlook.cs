@@ -80,8 +80,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         public void Add(object Source, object Type, object Position, object DisplayName)
         {
-            string name = DisplayName == null ? Path.GetFileName((string)Source) : (string)DisplayName;
-            files.Add(new string[] { (string)Source, name });
+            files.Add(new string[] { (string)Source, (string)DisplayName });
         }
     }
 
