@@ -423,9 +423,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            // The fax parts use isNumaric where the phone parts use isInteger. After it, int.Parse
-            // still needs text that parses as a whole number.
-            if (!(isNumaric(txtFax1.Text) && txtFax1.Text.Length >= 3 && txtFax1.Text.Length <= 3 && int.Parse(txtFax1.Text) >= 0 && int.Parse(txtFax1.Text) <= 999))
+            if (!(isInteger(txtFax1.Text) && txtFax1.Text.Length >= 3 && txtFax1.Text.Length <= 3 && int.Parse(txtFax1.Text) >= 0 && int.Parse(txtFax1.Text) <= 999))
             {
                 txtFax1.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -443,7 +441,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            if (!(isNumaric(txtFax2.Text) && txtFax2.Text.Length >= 3 && txtFax2.Text.Length <= 3 && int.Parse(txtFax2.Text) >= 0 && int.Parse(txtFax2.Text) <= 999))
+            if (!(isInteger(txtFax2.Text) && txtFax2.Text.Length >= 3 && txtFax2.Text.Length <= 3 && int.Parse(txtFax2.Text) >= 0 && int.Parse(txtFax2.Text) <= 999))
             {
                 txtFax2.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -462,7 +460,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 return;
             }
             // The last fax part must be exactly 4 characters.
-            if (!(isNumaric(txtFax3.Text) && txtFax3.Text.Length >= 4 && txtFax3.Text.Length <= 4 && int.Parse(txtFax3.Text) >= 0 && int.Parse(txtFax3.Text) <= 9999))
+            if (!(isInteger(txtFax3.Text) && txtFax3.Text.Length >= 4 && txtFax3.Text.Length <= 4 && int.Parse(txtFax3.Text) >= 0 && int.Parse(txtFax3.Text) <= 9999))
             {
                 txtFax3.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -539,9 +537,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            // The section is checked with isNumaric and then int.Parse. Text that passes the first
-            // test must still parse as an integer here.
-            if (!(isNumaric(txtSCNSSection.Text) && int.Parse(txtSCNSSection.Text) >= 1 && int.Parse(txtSCNSSection.Text) <= 36))
+            if (!(isInteger(txtSCNSSection.Text) && int.Parse(txtSCNSSection.Text) >= 1 && int.Parse(txtSCNSSection.Text) <= 36))
             {
                 txtSCNSSection.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -578,7 +574,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            if (!(isNumaric(txtSCEWSection.Text) && int.Parse(txtSCEWSection.Text) >= 1 && int.Parse(txtSCEWSection.Text) <= 36))
+            if (!(isInteger(txtSCEWSection.Text) && int.Parse(txtSCEWSection.Text) >= 1 && int.Parse(txtSCEWSection.Text) <= 36))
             {
                 txtSCEWSection.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -618,7 +614,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            if (!(isNumaric(txtBCNSSection.Text) && int.Parse(txtBCNSSection.Text) >= 1 && int.Parse(txtBCNSSection.Text) <= 36))
+            if (!(isInteger(txtBCNSSection.Text) && int.Parse(txtBCNSSection.Text) >= 1 && int.Parse(txtBCNSSection.Text) <= 36))
             {
                 txtBCNSSection.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);
@@ -655,7 +651,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 return;
             }
-            if (!(isNumaric(txtBCEWSection.Text) && int.Parse(txtBCEWSection.Text) >= 1 && int.Parse(txtBCEWSection.Text) <= 36))
+            if (!(isInteger(txtBCEWSection.Text) && int.Parse(txtBCEWSection.Text) >= 1 && int.Parse(txtBCEWSection.Text) <= 36))
             {
                 txtBCEWSection.Text = "";
                 SelectNextControl(ActiveControl, false, true, true, true);

@@ -20,10 +20,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     {
       if (txtRATel1.Text != "")
       {
-        // Int32.Parse is reached only when isNumaric passes, because && stops at the first false
+        // Int32.Parse is reached only when isInteger passes, because && stops at the first false
         // test. The two length tests together require exactly 3 characters. An empty box is
         // skipped, so the label keeps its colour.
-        if (!(isNumaric(txtRATel1.Text) && (txtRATel1.Text.Length >= 3) && (txtRATel1.Text.Length <= 3) && Int32.Parse(txtRATel1.Text) >= 0 && Int32.Parse(txtRATel1.Text) <= 999))
+        if (!(isInteger(txtRATel1.Text) && (txtRATel1.Text.Length >= 3) && (txtRATel1.Text.Length <= 3) && Int32.Parse(txtRATel1.Text) >= 0 && Int32.Parse(txtRATel1.Text) <= 999))
         {
           // The box is cleared before the message is shown. SelectNextControl with forward=false
           // steps back one control in tab order from the control that is now active, which returns
@@ -40,7 +40,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     {
       if (txtRATel2.Text != "")
       {
-        if (!(isNumaric(txtRATel2.Text) && (txtRATel2.Text.Length >= 3) && (txtRATel2.Text.Length <= 3) && Int32.Parse(txtRATel2.Text) >= 0 && Int32.Parse(txtRATel2.Text) <= 999))
+        if (!(isInteger(txtRATel2.Text) && (txtRATel2.Text.Length >= 3) && (txtRATel2.Text.Length <= 3) && Int32.Parse(txtRATel2.Text) >= 0 && Int32.Parse(txtRATel2.Text) <= 999))
         {
           txtRATel2.Text = "";
           SelectNextControl(this.ActiveControl, false, true, true, true);
@@ -55,7 +55,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
       if (txtRATel3.Text != "")
       {
         // This is the last phone part, so it needs exactly 4 characters in the range 0 to 9999.
-        if (!(isNumaric(txtRATel3.Text) && (txtRATel3.Text.Length >= 4) && (txtRATel3.Text.Length <= 4) && Int32.Parse(txtRATel3.Text) >= 0 && Int32.Parse(txtRATel3.Text) <= 9999))
+        if (!(isInteger(txtRATel3.Text) && (txtRATel3.Text.Length >= 4) && (txtRATel3.Text.Length <= 4) && Int32.Parse(txtRATel3.Text) >= 0 && Int32.Parse(txtRATel3.Text) <= 9999))
         {
           txtRATel3.Text = "";
           SelectNextControl(this.ActiveControl, false, true, true, true);
@@ -84,7 +84,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     {
       if (txtContactPhone1.Text != "")
       {
-        if (!(isNumaric(txtContactPhone1.Text) && (txtContactPhone1.Text.Length >= 3) && (txtContactPhone1.Text.Length <= 3) && Int32.Parse(txtContactPhone1.Text) >= 0 && Int32.Parse(txtContactPhone1.Text) <= 999))
+        if (!(isInteger(txtContactPhone1.Text) && (txtContactPhone1.Text.Length >= 3) && (txtContactPhone1.Text.Length <= 3) && Int32.Parse(txtContactPhone1.Text) >= 0 && Int32.Parse(txtContactPhone1.Text) <= 999))
         {
           txtContactPhone1.Text = "";
           SelectNextControl(this.ActiveControl, false, true, true, true);
@@ -98,7 +98,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     {
       if (txtContactPhone2.Text != "")
       {
-        if (!(isNumaric(txtContactPhone2.Text) && (txtContactPhone2.Text.Length >= 3) && (txtContactPhone2.Text.Length <= 3) && Int32.Parse(txtContactPhone2.Text) >= 0 && Int32.Parse(txtContactPhone2.Text) <= 999))
+        if (!(isInteger(txtContactPhone2.Text) && (txtContactPhone2.Text.Length >= 3) && (txtContactPhone2.Text.Length <= 3) && Int32.Parse(txtContactPhone2.Text) >= 0 && Int32.Parse(txtContactPhone2.Text) <= 999))
         {
           txtContactPhone2.Text = "";
           SelectNextControl(this.ActiveControl, false, true, true, true);
@@ -112,7 +112,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     {
       if (txtContactPhone3.Text != "")
       {
-        if (!(isNumaric(txtContactPhone3.Text) && (txtContactPhone3.Text.Length >= 4) && (txtContactPhone3.Text.Length <= 4) && Int32.Parse(txtContactPhone3.Text) >= 0 && Int32.Parse(txtContactPhone3.Text) <= 9999))
+        if (!(isInteger(txtContactPhone3.Text) && (txtContactPhone3.Text.Length >= 4) && (txtContactPhone3.Text.Length <= 4) && Int32.Parse(txtContactPhone3.Text) >= 0 && Int32.Parse(txtContactPhone3.Text) <= 9999))
         {
           txtContactPhone3.Text = "";
           SelectNextControl(this.ActiveControl, false, true, true, true);
@@ -346,7 +346,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             grdMineralRights.Cell(i, 4).Text = "";
             return false;
           }
-          if (!isNumaric(grdMineralRights.Cell(i, 5).Text))
+          if (!grdMineralRights.Cell(i, 5).Locked && !isNumaric(grdMineralRights.Cell(i, 5).Text))
           {
             grdMineralRights.Cell(i, 5).Text = "";
             return false;

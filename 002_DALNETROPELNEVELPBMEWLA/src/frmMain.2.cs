@@ -32,6 +32,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 		public frmMain()
 		{
 			InitializeComponent();
+			txtSurfaceLocationPM.SelectedIndex = 0;
+			txtWellLocationPM.SelectedIndex = 0;
+			cboWellLocationReentry.SelectedIndex = 0;
+			cboTypeOfWell.SelectedIndex = 0;
 			Init();
 			LoadConfig();
 		}
@@ -130,11 +134,6 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 			// Makes relative paths resolve against the program folder whatever folder the program
 			// was started from.
 			Directory.SetCurrentDirectory(Application.StartupPath);
-
-			txtSurfaceLocationPM.SelectedIndex = 0;
-			txtWellLocationPM.SelectedIndex = 0;
-			cboWellLocationReentry.SelectedIndex = 0;
-			cboTypeOfWell.SelectedIndex = 0;
 
 			SetControlVisibility();
 

@@ -444,13 +444,11 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             if (validateSurfaceRights() == false)
             {
                 lblSurfaceRights.ForeColor = Color.Red;
-                txtContactEmail.Text = "";
                 retVal = false;
             }
             if (validateMineralRights() == false)
             {
                 lblMineralRights.ForeColor = Color.Red;
-                txtContactEmail.Text = "";
                 retVal = false;
             }
             // A null dialog field means no file was chosen for that attachment.

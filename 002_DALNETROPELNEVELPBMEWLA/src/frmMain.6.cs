@@ -841,13 +841,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
 
                 //  ================ NS/EW Boundary Section ==================================           
-                //<NSBoundaryOfSection></NSBoundaryOfSection>                
+                //<BCNSBoundaryOfSection></BCNSBoundaryOfSection>                
                 try
                 {
-                    // Reads the same NSBoundaryOfSection element as the surface block. After
-                    // loading, txtBCNSSection always holds the same text as txtSCNSSection, and a
-                    // missing element produces two messages.
-                    czValue = root.SelectNodes("NSBoundaryOfSection")[0].InnerText.Trim();
+                    czValue = root.SelectNodes("BCNSBoundaryOfSection")[0].InnerText.Trim();
                     if (czValue != null)
                     {
                         txtBCNSSection.Text = czValue;
@@ -859,12 +856,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
 
                 //  ===============NS/EW Boundary Section ===================================          
-                //<EWBoundaryOfSection></EWBoundaryOfSection>                
+                //<BCEWBoundaryOfSection></BCEWBoundaryOfSection>                
                 try
                 {
-                    // Reads the same EWBoundaryOfSection element as the surface block, so
-                    // txtBCEWSection always matches txtSCEWSection after loading.
-                    czValue = root.SelectNodes("EWBoundaryOfSection")[0].InnerText.Trim();
+                    czValue = root.SelectNodes("BCEWBoundaryOfSection")[0].InnerText.Trim();
                     if (czValue != null)
                     {
                         txtBCEWSection.Text = czValue;

@@ -205,7 +205,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     MessageBox.Show("Incorrect Date Format");
                 }
             }
-            else if(e.Col == 5 && e.Row > 0)    //Bonus
+            else if(e.Col == 5 && e.Row > 0 && !grdMineralRights.Cell(e.Row, e.Col).Locked)    //Bonus
             {
                 Temp = grdMineralRights.Cell(e.Row, e.Col).Text;
                 if (Temp != "" && isNumaric(Temp) == false  )

@@ -227,17 +227,14 @@ public partial class frmMain : Form
 			//
 			iCol2 = 88;
 			iRow = iRow + iPitch;
-			// Both the surface and bottom-hole lines use the same N/S indicator from
-			// getNSCheckBoxText(), so one checkbox state applies to both columns. The E/W lines
-			// below work the same way.
 			oGraphics.DrawString(txtSCNSDistance.Text + "m " + getNSCheckBoxText() + " of Sec " + txtSCNSSection.Text, oFontCourierNew, oSolidBrushBlack, iCol + iCol2, iRow + 5);
-			oGraphics.DrawString(txtBCNSDistance.Text + "m " + getNSCheckBoxText() + " of Sec " + txtBCNSSection.Text, oFontCourierNew, oSolidBrushBlack, (iMargin + iRight2) / 2 + iCol2, iRow + 5);
+			oGraphics.DrawString(txtBCNSDistance.Text + "m " + getBCNSCheckBoxText() + " of Sec " + txtBCNSSection.Text, oFontCourierNew, oSolidBrushBlack, (iMargin + iRight2) / 2 + iCol2, iRow + 5);
 			//
 			// LL Row
 			//
 			iRow = iRow + iPitch;
 			oGraphics.DrawString(txtSCEWDistance.Text + "m " + getEWCheckBoxText() + " of Sec " + txtSCEWSection.Text, oFontCourierNew, oSolidBrushBlack, iCol + iCol2, iRow + 5);
-			oGraphics.DrawString(txtBCEWDistance.Text + "m " + getEWCheckBoxText() + " of Sec " + txtBCEWSection.Text, oFontCourierNew, oSolidBrushBlack, (iMargin + iRight2) / 2 + iCol2, iRow + 5);
+			oGraphics.DrawString(txtBCEWDistance.Text + "m " + getBCEWCheckBoxText() + " of Sec " + txtBCEWSection.Text, oFontCourierNew, oSolidBrushBlack, (iMargin + iRight2) / 2 + iCol2, iRow + 5);
 
 			/********** EXTRA LOCATION INFO ********************/
 			iRow = iRow + (int)(iPitch * 2);
@@ -268,10 +265,7 @@ public partial class frmMain : Form
 			iRow = iRow + (int)(iPitch  *1.5);
 			iCol = iLeft + 220;
 			oGraphics.DrawString("Crown Reservation or Lease No.", oFontVeryBigBold, oSolidBrushBlack, iMargin, iRow);
-			// The Crown Reservation or Lease No. line prints txtWellName.Text. That is the same
-			// value, possibly already extended above, that heads the form, not a separate lease
-			// field.
-			oGraphics.DrawString(txtWellName.Text, oFontCourierNew, oSolidBrushBlack, iCol, iRow);
+			oGraphics.DrawString(txtCrownReservationLeaseNo.Text, oFontCourierNew, oSolidBrushBlack, iCol, iRow);
 			oGraphics.DrawLine(oPen, iCol, iRow + iOffset, iRight2, iRow + iOffset);
 			iRow = iRow + iPitch;
 

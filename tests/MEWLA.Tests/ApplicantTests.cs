@@ -62,6 +62,20 @@ namespace MEWLA.Tests
 		}
 
 		[Fact]
+		public void DecimalInBoundarySectionIsRefusedWithItsMessage()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.Show();
+				TextBox section = Ui.Get<TextBox>(form, "txtSCNSSection");
+				section.Text = "12.5";
+				Assert.Equal(new[] { "Section must be between 1 and 36" },
+					Ui.Answering(DialogResult.OK, () => Ui.Leave(form, section, Ui.Get<TextBox>(form, "txtSCEWSection"))));
+				Assert.Equal("", section.Text);
+			}
+		}
+
+		[Fact]
 		public void ContactsMenuOpensContacts()
 		{
 			using (frmMain form = new frmMain())
@@ -103,10 +117,31 @@ namespace MEWLA.Tests
 			{
 				form.LoadFromFile(Data("Sample.dwla"));
 				Attach(form, "Signature", "signature.jpg");
+				Ui.Get<Grid>(form, "grdSurfaceRights").Cell(1, 2).Text = "";
 				Assert.Equal(new[] { "One or More required fields are missing. Please see highlighted fields" },
 					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnSubmit_Click", null, EventArgs.Empty)));
 				Assert.Equal(Color.Black, Ui.Get<Label>(form, "lblSignature").ForeColor);
 				Assert.Equal(Color.Red, Ui.Get<Label>(form, "lblCoverLetter").ForeColor);
+				Assert.Equal(Color.Red, Ui.Get<Label>(form, "lblSurfaceRights").ForeColor);
+				Assert.Equal("licensing@aspen.example", Ui.Get<TextBox>(form, "txtContactEmail").Text);
+			}
+		}
+
+		[Fact]
+		public void CrownMineralRowPassesSubmitsCheck()
+		{
+			using (frmMain form = new frmMain())
+			{
+				form.LoadFromFile(Data("Sample.dwla"));
+				Grid mineral = Ui.Get<Grid>(form, "grdMineralRights");
+				mineral.Cell(1, 1).SetFocus();
+				mineral.Cell(1, 1).Text = "Crown";
+				mineral.Cell(1, 5).SetFocus();
+				Assert.Equal("N/A", mineral.Cell(1, 5).Text);
+				Assert.Empty(Ui.Answering(DialogResult.OK, () => mineral.Cell(1, 6).SetFocus()));
+
+				Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnSubmit_Click", null, EventArgs.Empty));
+				Assert.Equal(Color.Black, Ui.Get<Label>(form, "lblMineralRights").ForeColor);
 			}
 		}
 
@@ -128,6 +163,7 @@ namespace MEWLA.Tests
 					Assert.Equal(Ui.Get<Control>(first, name).Text, Ui.Get<Control>(second, name).Text);
 				}
 				Assert.Equal("Aspen Ashdown Test", Ui.Get<TextBox>(second, "txtWellName").Text);
+				Assert.Equal("13", Ui.Get<TextBox>(second, "txtBCNSSection").Text);
 				foreach (string name in new[] { "grdSurfaceRights", "grdMineralRights" })
 				{
 					Grid saved = Ui.Get<Grid>(first, name);
