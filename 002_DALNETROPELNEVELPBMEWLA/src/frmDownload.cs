@@ -301,6 +301,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 
                 objMain.LoadFromFile(fileList[0]);
                 objMain.ShowDialog();
+                cboRole_SelectedIndexChanged(cboRole, EventArgs.Empty);
             }
             
         }

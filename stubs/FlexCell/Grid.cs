@@ -95,6 +95,10 @@ namespace FlexCell
                         dgv.Rows[0].DefaultCellStyle.BackColor = SystemColors.Control;
                     }
                 }
+                // The current cell goes before its row does, or the DataGridView later leaves a
+                // cell that is gone.
+                if (dgv.CurrentCellAddress.Y >= value)
+                    dgv.CurrentCell = null;
                 while (dgv.Rows.Count > value)
                     dgv.Rows.RemoveAt(dgv.Rows.Count - 1);
                 quiet = false;

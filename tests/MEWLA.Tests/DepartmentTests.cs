@@ -69,6 +69,7 @@ namespace MEWLA.Tests
 					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "cmdIssueLicence_Click", null, EventArgs.Empty));
 					form.Close();
 				});
+				Assert.Equal(-1, RowOf(grid, name));
 			}
 			return licence;
 		}
@@ -172,6 +173,7 @@ namespace MEWLA.Tests
 			Assert.False(Directory.Exists(reviewed));
 			Assert.True(File.Exists(Path.Combine(Folder("Approved"), licence, licence + ".dwla")));
 			Assert.Equal("0", Query("SELECT COUNT(*) FROM PETRO.WELL WHERE LICENCE = ?", licence));
+			Assert.Contains("<TypeOfWell>2</TypeOfWell>", File.ReadAllText(Path.Combine(Folder("Approved"), licence, licence + ".dwla")));
 		}
 	}
 }
