@@ -953,19 +953,16 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 }
 
                 //================= Select Type of Well ==============================
-                //<DeviationIndicator>0=Vertical 1=Deviated</DeviationIndicator>                          
+                //<TypeOfWell></TypeOfWell>                          
                 try
                 {
-                    // Reads DeviationIndicator a second time, this time into cboTypeOfWell. The
-                    // same number therefore sets the index of both combos, and cboTypeOfWell must
-                    // accept the same index range.
-                    czValue = root.SelectNodes("DeviationIndicator")[0].InnerText.Trim();
+                    // Reads the TypeOfWell index that SaveToFile writes from cboTypeOfWell.
+                    czValue = root.SelectNodes("TypeOfWell")[0].InnerText.Trim();
                     if (czValue != null)
                     {
                         try
                         {
-                            // An index valid for cboDeviationIndicator but beyond cboTypeOfWell's
-                            // item count fails only here. The earlier combo keeps its value.
+                            // An index beyond cboTypeOfWell's item count fails only here.
                             cboTypeOfWell.SelectedIndex = int.Parse(czValue);
                         }
                         catch (Exception ss)
@@ -1579,6 +1576,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                         // checks its range.
                         grdMineralRights.Cell(i + 1, 8).Text = kk2[i].SelectNodes("RoyaltyPercent")[0].InnerText.Trim();
                         grdMineralRights.Cell(i + 1, 9).Text = kk2[i].SelectNodes("LeaseNo")[0].InnerText.Trim();
+                        // A Crown row's Term gets the Crown rule's red, locked N/A, as when its owner cell is left.
+                        if (grdMineralRights.Cell(i + 1, 1).Text.ToUpper() == MINERAL_OWNER_TYPE_CROWN)
+                            grdMineralRights_LeaveCell(grdMineralRights, new FlexCell.Grid.LeaveCellEventArgs(i + 1, 1));
                     }
                 }
                 catch (Exception ics)

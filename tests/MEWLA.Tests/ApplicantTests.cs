@@ -140,8 +140,15 @@ namespace MEWLA.Tests
 				Assert.Equal("N/A", mineral.Cell(1, 5).Text);
 				Assert.Empty(Ui.Answering(DialogResult.OK, () => mineral.Cell(1, 6).SetFocus()));
 
-				Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnSubmit_Click", null, EventArgs.Empty));
-				Assert.Equal(Color.Black, Ui.Get<Label>(form, "lblMineralRights").ForeColor);
+				string file = Path.Combine(Temp("crown"), "crown.dwla");
+				Ui.Answering(DialogResult.OK, () => Ui.Call(form, "cmdSave_Click", null, EventArgs.Empty), file);
+				using (frmMain opened = new frmMain())
+				{
+					Ui.Answering(DialogResult.OK, () => Ui.Call(opened, "cmdOpen_Click", null, EventArgs.Empty), file);
+					Assert.Equal("N/A", Ui.Get<Grid>(opened, "grdMineralRights").Cell(1, 5).Text);
+					Ui.Answering(DialogResult.Yes, () => Ui.Call(opened, "btnSubmit_Click", null, EventArgs.Empty));
+					Assert.Equal(Color.Black, Ui.Get<Label>(opened, "lblMineralRights").ForeColor);
+				}
 			}
 		}
 
@@ -153,12 +160,13 @@ namespace MEWLA.Tests
 			using (frmMain second = new frmMain())
 			{
 				first.LoadFromFile(Data("Sample.dwla"));
+				Ui.Get<ComboBox>(first, "cboTypeOfWell").SelectedIndex = 1;
 				Ui.Answering(DialogResult.OK, () => Ui.Call(first, "cmdSave_Click", null, EventArgs.Empty), file);
 				Assert.True(File.Exists(file));
 
 				Ui.Answering(DialogResult.OK, () => Ui.Call(second, "cmdOpen_Click", null, EventArgs.Empty), file);
 				foreach (string name in new[] { "txtWellName", "txtWellLocationSection", "txtWellLocationPM", "txtCompanyName",
-					"chkSCNorthOfSouth", "cboFormation", "txtTo1", "txtExpectedSpudDate", "txtContactEmail" })
+					"chkSCNorthOfSouth", "cboFormation", "cboTypeOfWell", "txtTo1", "txtExpectedSpudDate", "txtContactEmail" })
 				{
 					Assert.Equal(Ui.Get<Control>(first, name).Text, Ui.Get<Control>(second, name).Text);
 				}
