@@ -19,8 +19,8 @@ namespace BottomHoleCoordinates
         private void txtNSDirection_TextChanged(object sender, EventArgs e) {
             lblErrorText.Text = "";
             if (txtNSDirection.Text.Length > 1) {
-                lblErrorText.Text = "Only one letter allowed";
                 txtNSDirection.Text = "";
+                lblErrorText.Text = "Only one letter allowed";
             }
             else if (txtNSDirection.Text.ToUpper() != "N" && txtNSDirection.Text.ToUpper() != "n" &&
                      txtNSDirection.Text.ToUpper() != "S" && txtNSDirection.Text.ToUpper() != "s") {
@@ -43,8 +43,8 @@ namespace BottomHoleCoordinates
         private void txtEWDirection_TextChanged(object sender, EventArgs e) {
             lblErrorText.Text = "";
             if (txtEWDirection.Text.Length > 1) {
-                lblErrorText.Text = "Only one letter allowed";
                 txtEWDirection.Text = "";
+                lblErrorText.Text = "Only one letter allowed";
             }
             else if (txtEWDirection.Text.ToUpper() != "E" && txtEWDirection.Text.ToUpper() != "e" &&
                      txtEWDirection.Text.ToUpper() != "W" && txtEWDirection.Text.ToUpper() != "w") {
@@ -193,7 +193,7 @@ namespace BottomHoleCoordinates
 
                 return this.txtUWISurveySys.Text + this.txtUWILocExCd.Text.ToUpper() +
                        this.txtUWIDrillSeq.Text + "." +
-                       this.txtUWILsd.Text + "-" + this.txtUWISec.Text + "-0" + this.txtUWITwp.Text + "-" +
+                       this.txtUWILsd.Text + "-" + this.txtUWISec.Text + "-" + this.txtUWITwp.Text.PadLeft(3, '0') + "-" +
                        this.txtUWIRge.Text + this.txtUWIPm.Text + this.txtUWIMeridianVal.Text +
                        "." + this.txtUWIEvent.Text;
             }

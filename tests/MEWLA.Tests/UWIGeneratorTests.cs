@@ -19,6 +19,8 @@ namespace MEWLA.Tests
 				uwi.txtRge.Text = "3";
 				uwi.txtPm.Text = "w";
 				Assert.Equal("1.05-12-008-03W1.00", uwi.UWI);
+				uwi.txtTwp.Text = "126";
+				Assert.Equal("1.05-12-126-03W1.00", uwi.UWI);
 
 				uwi.txtLsd.Text = "17";
 				Assert.Equal("", uwi.txtLsd.Text);
