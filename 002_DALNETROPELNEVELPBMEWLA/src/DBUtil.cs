@@ -1419,7 +1419,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1469,7 +1469,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1519,7 +1519,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1601,7 +1601,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1651,7 +1651,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1700,7 +1700,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     strResult[i] = odbcReader.GetString(0);
                     i++;
                 }
-
+                odbcReader.Close();
 
             }//end try
             catch (System.Exception ex)
@@ -1732,7 +1732,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 {
                     odbcReader.Read();
                     // Returns the first matching code if more than one row matches.
-                    return odbcReader.GetString(0);
+                    string strCode = odbcReader.GetString(0);
+                    odbcReader.Close();
+                    return strCode;
                 }
                 odbcReader.Close();
             }
@@ -1763,7 +1765,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 {
                     odbcReader.Read();
                     // Only the first match is returned.
-                    return odbcReader.GetString(0);
+                    string strShortName = odbcReader.GetString(0);
+                    odbcReader.Close();
+                    return strShortName;
                 }
                 odbcReader.Close();
             }
@@ -1777,10 +1781,17 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         private void AppendToFile(string strLine)
         {
             // The file is opened, written and closed on every call. Each line goes to disk at
-            // once, but there is one open per line.
-            StreamWriter sw = File.AppendText(@"C:\DBLog.txt");
-            sw.WriteLine(strLine);
-            sw.Close();
+            // once, but there is one open per line. A log that cannot be written is shown, and
+            // the caller carries on.
+            try
+            {
+                using (StreamWriter sw = File.AppendText(@"C:\DBLog.txt"))
+                    sw.WriteLine(strLine);
+            }
+            catch (System.Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
         }
 
         #endregion

@@ -166,67 +166,76 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         private void FTPCheckAndDownload()
         {
             this.Enabled = false;
-            objFTP = new DataComm.FTP(m_strFTPServer, m_iFTPPort, m_strFTPUsername, m_strFTPPassword);
-            objFTP.ChangeDir("userdata");
-            ArrayList fileList = objFTP.ListFileNames("MEWLA", ".mewla");
-
-            int fileCount;
-            fileCount = fileList.Count;
-
-            if (fileCount > 0)
+            // A server that cannot be reached, or a transfer that fails, is shown; the folders
+            // already received are still listed and the form is enabled again.
+            try
             {
-                if (MessageBox.Show(fileCount + " Application(s) waiting in the server. Do you want to download?", "Digital Licences", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                objFTP = new DataComm.FTP(m_strFTPServer, m_iFTPPort, m_strFTPUsername, m_strFTPPassword);
+                objFTP.ChangeDir("userdata");
+                ArrayList fileList = objFTP.ListFileNames("MEWLA", ".mewla");
+
+                int fileCount;
+                fileCount = fileList.Count;
+
+                if (fileCount > 0)
                 {
-                    lblDownloadingStatus.Visible = true;
-                    pbDownloadProgress.Visible = true;
-                    pbDownloadProgress.Value = 0;
-                    // From here on, relative paths resolve against the received folder.
-                    System.IO.Directory.SetCurrentDirectory(m_strReceivedPath);
-                    // Integer division: 3 files give 33 each, so the bar ends at 99. More than 100
-                    // files give 0.
-                    int increment = 100 / fileList.Count;
-
-                    for (int i = 0; i < fileList.Count; i++)
+                    if (MessageBox.Show(fileCount + " Application(s) waiting in the server. Do you want to download?", "Digital Licences", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
+                        lblDownloadingStatus.Visible = true;
+                        pbDownloadProgress.Visible = true;
+                        pbDownloadProgress.Value = 0;
+                        // From here on, relative paths resolve against the received folder.
+                        System.IO.Directory.SetCurrentDirectory(m_strReceivedPath);
+                        // Integer division: 3 files give 33 each, so the bar ends at 99. More than 100
+                        // files give 0.
+                        int increment = 100 / fileList.Count;
 
-                        lblDownloadingStatus.Text = "Downloading " + (i + 1) + " of " + fileList.Count + " Files";
-                        String strRemoteFile = (string)fileList[i];
-                        objFTP.OpenDownload(strRemoteFile);
-
-                        while (objFTP.DoDownload() > 0)
+                        for (int i = 0; i < fileList.Count; i++)
                         {
+
+                            lblDownloadingStatus.Text = "Downloading " + (i + 1) + " of " + fileList.Count + " Files";
+                            String strRemoteFile = (string)fileList[i];
+                            objFTP.OpenDownload(strRemoteFile);
+
+                            while (objFTP.DoDownload() > 0)
+                            {
+                            }
+
+
+                            // Each file is removed from the server once its download loop ends, before
+                            // any unzipping.
+                            objFTP.RemoveFile((string)fileList[i]);
+                            pbDownloadProgress.Value = pbDownloadProgress.Value + increment;
+                        
                         }
 
+                        // Unzipping starts only after every file has been fetched. Each archive is
+                        // expected at received path + the separator + its remote name.
+                        for (int i = 0; i < fileList.Count; i++)
+                        {
 
-                        // Each file is removed from the server once its download loop ends, before
-                        // any unzipping.
-                        objFTP.RemoveFile((string)fileList[i]);
-                        pbDownloadProgress.Value = pbDownloadProgress.Value + increment;
-                        
-                    }
+                            string zipFile = (string)fileList[i];
+                            ZipUtil.ZipUtil.UnZipFiles(m_strReceivedPath + Path.DirectorySeparatorChar + zipFile, m_strReceivedPath, ZIP_PASSWORD, true);
 
-                    // Unzipping starts only after every file has been fetched. Each archive is
-                    // expected at received path + the separator + its remote name.
-                    for (int i = 0; i < fileList.Count; i++)
-                    {
-
-                        string zipFile = (string)fileList[i];
-                        ZipUtil.ZipUtil.UnZipFiles(m_strReceivedPath + Path.DirectorySeparatorChar + zipFile, m_strReceivedPath, ZIP_PASSWORD, true);
-
-                    }
+                        }
 
                 
 
-                    lblDownloadingStatus.Visible = false;
-                    pbDownloadProgress.Visible = false;
-                    MessageBox.Show("Download successful");
+                        lblDownloadingStatus.Visible = false;
+                        pbDownloadProgress.Visible = false;
+                        MessageBox.Show("Download successful");
                     
-                }
+                    }
 
+                }
+                else
+                {
+                    MessageBox.Show("Server does not have any new file");
+                }
             }
-            else
+            catch (Exception ex)
             {
-                MessageBox.Show("Server does not have any new file");
+                MessageBox.Show(ex.Message);
             }
 
             // Runs whether or not the user agreed to download, so existing folders are always

@@ -297,10 +297,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             else
             {
                 // The deviation indicator text is appended only when checkWellName returns false.
-                // It is joined with a single space.
+                // It is joined with a single space; a vertical well's empty text adds nothing.
                 if (!checkWellName())
                 {
-                    txtWellName.Text = txtWellName.Text + " " + getDeviationIndicatorText();
+                    txtWellName.Text = txtWellName.Text + (" " + getDeviationIndicatorText()).TrimEnd();
                 }
                 lblWellName.ForeColor = Color.Black;
             }

@@ -141,14 +141,15 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
     /// <summary>
     /// This counts the characters after the first "." in the default string form of the value. For
-    /// example, 12.345 becomes "12.345", the index is 2 + 1 = 3, and the result is 6 - 3 = 3.
+    /// example, 12.345 becomes "12.345", the index is 2 + 1 = 3, and the result is 6 - 3 = 3. A
+    /// whole number has no "." and gives 0.
     /// </summary>
     private int NumberDecimalPlaces(double dec)
     {
       string dec2 = Convert.ToString(dec);
       int decimalIndex = dec2.IndexOf(".") + 1;
 
-      return dec2.Length - decimalIndex;
+      return decimalIndex > 0 ? dec2.Length - decimalIndex : 0;
     }
 
     private int NumberDecimalPlaces(string dec)

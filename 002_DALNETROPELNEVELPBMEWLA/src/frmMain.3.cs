@@ -32,9 +32,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 retVal = false;
             }
             // The || chain stops at the first true test, so Int32.Parse is reached only after the
-            // text is non-empty, parses as a number and has at most two characters. Valid LSD
+            // text is non-empty, parses as an integer and has at most two characters. Valid LSD
             // values are 1 to 16; "07" passes as 7.
-            if (txtWellLocationLsd.Text == "" || isNumaric(txtWellLocationLsd.Text) == false || txtWellLocationLsd.Text.Length > 2 || Int32.Parse(txtWellLocationLsd.Text) < 1 || Int32.Parse(txtWellLocationLsd.Text) > 16)
+            if (txtWellLocationLsd.Text == "" || isInteger(txtWellLocationLsd.Text) == false || txtWellLocationLsd.Text.Length > 2 || Int32.Parse(txtWellLocationLsd.Text) < 1 || Int32.Parse(txtWellLocationLsd.Text) > 16)
             {
                 // A failed location field is cleared to force re-entry. The well name check above
                 // and the owner address and fax checks below keep their text.
@@ -43,21 +43,21 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 retVal = false;
             }
             // Section must be 1 to 36. Unlike LSD, there is no length test, so "036" passes as 36.
-            if (txtWellLocationSection.Text == "" || isNumaric(txtWellLocationSection.Text) == false || Int32.Parse(txtWellLocationSection.Text) < 1 || Int32.Parse(txtWellLocationSection.Text) > 36)
+            if (txtWellLocationSection.Text == "" || isInteger(txtWellLocationSection.Text) == false || Int32.Parse(txtWellLocationSection.Text) < 1 || Int32.Parse(txtWellLocationSection.Text) > 36)
             {
                 lblWellLocationSection.ForeColor = Color.Red;
                 txtWellLocationSection.Text = "";
                 retVal = false;
             }
             // Township must be 1 to 126.
-            if (txtWellLocationTownship.Text == "" || isNumaric(txtWellLocationTownship.Text) == false || Int32.Parse(txtWellLocationTownship.Text) < 1 || Int32.Parse(txtWellLocationTownship.Text) > 126)
+            if (txtWellLocationTownship.Text == "" || isInteger(txtWellLocationTownship.Text) == false || Int32.Parse(txtWellLocationTownship.Text) < 1 || Int32.Parse(txtWellLocationTownship.Text) > 126)
             {
                 lblWellLocationTownship.ForeColor = Color.Red;
                 txtWellLocationTownship.Text = "";
                 retVal = false;
             }
             // Range must be 1 to 29.
-            if (txtWellLocationRange.Text == "" || isNumaric(txtWellLocationRange.Text) == false || Int32.Parse(txtWellLocationRange.Text) < 1 || Int32.Parse(txtWellLocationRange.Text) > 29)
+            if (txtWellLocationRange.Text == "" || isInteger(txtWellLocationRange.Text) == false || Int32.Parse(txtWellLocationRange.Text) < 1 || Int32.Parse(txtWellLocationRange.Text) > 29)
             {
                 lblWellLocationRange.ForeColor = Color.Red;
                 txtWellLocationRange.Text = "";
@@ -76,60 +76,60 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             }
             // Each phone part must have exactly three characters (four for the last part) and
             // parse to 0..999 or 0..9999. For example, "403" passes, while "40" and "4030" fail.
-            if (txtTelephone1.Text == "" || isNumaric(txtTelephone1.Text) == false || txtTelephone1.Text.Length < 3 || txtTelephone1.Text.Length > 3 || Int32.Parse(txtTelephone1.Text) < 0 || Int32.Parse(txtTelephone1.Text) > 999)
+            if (txtTelephone1.Text == "" || isInteger(txtTelephone1.Text) == false || txtTelephone1.Text.Length < 3 || txtTelephone1.Text.Length > 3 || Int32.Parse(txtTelephone1.Text) < 0 || Int32.Parse(txtTelephone1.Text) > 999)
             {
                 lblTelephone.ForeColor = Color.Red;
                 txtTelephone1.Text = "";
                 retVal = false;
             }
-            if (txtTelephone2.Text == "" || isNumaric(txtTelephone2.Text) == false || txtTelephone2.Text.Length < 3 || txtTelephone2.Text.Length > 3 || Int32.Parse(txtTelephone2.Text) < 0 || Int32.Parse(txtTelephone2.Text) > 999)
+            if (txtTelephone2.Text == "" || isInteger(txtTelephone2.Text) == false || txtTelephone2.Text.Length < 3 || txtTelephone2.Text.Length > 3 || Int32.Parse(txtTelephone2.Text) < 0 || Int32.Parse(txtTelephone2.Text) > 999)
             {
                 lblTelephone.ForeColor = Color.Red;
                 txtTelephone2.Text = "";
                 retVal = false;
             }
-            if (txtTelephone3.Text == "" || isNumaric(txtTelephone3.Text) == false || txtTelephone3.Text.Length < 4 || txtTelephone3.Text.Length > 4 || Int32.Parse(txtTelephone3.Text) < 0 || Int32.Parse(txtTelephone3.Text) > 9999)
+            if (txtTelephone3.Text == "" || isInteger(txtTelephone3.Text) == false || txtTelephone3.Text.Length < 4 || txtTelephone3.Text.Length > 4 || Int32.Parse(txtTelephone3.Text) < 0 || Int32.Parse(txtTelephone3.Text) > 9999)
             {
                 lblTelephone.ForeColor = Color.Red;
                 txtTelephone3.Text = "";
                 retVal = false;
             }
-            if (txtFax1.Text == "" || isNumaric(txtFax1.Text) == false || txtFax1.Text.Length < 3 || txtFax1.Text.Length > 3 || Int32.Parse(txtFax1.Text) < 0 || Int32.Parse(txtFax1.Text) > 999)
+            if (txtFax1.Text == "" || isInteger(txtFax1.Text) == false || txtFax1.Text.Length < 3 || txtFax1.Text.Length > 3 || Int32.Parse(txtFax1.Text) < 0 || Int32.Parse(txtFax1.Text) > 999)
             {
                 lblFax.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtFax2.Text == "" || isNumaric(txtFax2.Text) == false || txtFax2.Text.Length < 3 || txtFax2.Text.Length > 3 || Int32.Parse(txtFax2.Text) < 0 || Int32.Parse(txtFax2.Text) > 999)
+            if (txtFax2.Text == "" || isInteger(txtFax2.Text) == false || txtFax2.Text.Length < 3 || txtFax2.Text.Length > 3 || Int32.Parse(txtFax2.Text) < 0 || Int32.Parse(txtFax2.Text) > 999)
             {
                 lblFax.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtFax3.Text == "" || isNumaric(txtFax3.Text) == false || txtFax3.Text.Length < 4 || txtFax3.Text.Length > 4 || Int32.Parse(txtFax3.Text) < 0 || Int32.Parse(txtFax3.Text) > 9999)
+            if (txtFax3.Text == "" || isInteger(txtFax3.Text) == false || txtFax3.Text.Length < 4 || txtFax3.Text.Length > 4 || Int32.Parse(txtFax3.Text) < 0 || Int32.Parse(txtFax3.Text) > 9999)
             {
                 lblFax.ForeColor = Color.Red;
                 retVal = false;
             }
             // The surface location uses the same LSD, section, township and range limits as the
             // well location above.
-            if (txtSurfaceLocationLSD.Text == "" || isNumaric(txtSurfaceLocationLSD.Text) == false || txtSurfaceLocationLSD.Text.Length > 2 || Int32.Parse(txtSurfaceLocationLSD.Text) < 1 || Int32.Parse(txtSurfaceLocationLSD.Text) > 16)
+            if (txtSurfaceLocationLSD.Text == "" || isInteger(txtSurfaceLocationLSD.Text) == false || txtSurfaceLocationLSD.Text.Length > 2 || Int32.Parse(txtSurfaceLocationLSD.Text) < 1 || Int32.Parse(txtSurfaceLocationLSD.Text) > 16)
             {
                 lblSurfaceLocationLSD.ForeColor = Color.Red;
                 txtSurfaceLocationLSD.Text = "";
                 retVal = false;
             }
-            if (txtSurfaceLocationSection.Text == "" || isNumaric(txtSurfaceLocationSection.Text) == false || Int32.Parse(txtSurfaceLocationSection.Text) < 1 || Int32.Parse(txtSurfaceLocationSection.Text) > 36)
+            if (txtSurfaceLocationSection.Text == "" || isInteger(txtSurfaceLocationSection.Text) == false || Int32.Parse(txtSurfaceLocationSection.Text) < 1 || Int32.Parse(txtSurfaceLocationSection.Text) > 36)
             {
                 lblSurfaceLocationSection.ForeColor = Color.Red;
                 txtSurfaceLocationSection.Text = "";
                 retVal = false;
             }
-            if (txtSurfaceLocationTownship.Text == "" || isNumaric(txtSurfaceLocationTownship.Text) == false || Int32.Parse(txtSurfaceLocationTownship.Text) < 1 || Int32.Parse(txtSurfaceLocationTownship.Text) > 126)
+            if (txtSurfaceLocationTownship.Text == "" || isInteger(txtSurfaceLocationTownship.Text) == false || Int32.Parse(txtSurfaceLocationTownship.Text) < 1 || Int32.Parse(txtSurfaceLocationTownship.Text) > 126)
             {
                 lblSurfaceLocationTownship.ForeColor = Color.Red;
                 txtSurfaceLocationTownship.Text = "";
                 retVal = false;
             }
-            if (txtSurfaceLocationRange.Text == "" || isNumaric(txtSurfaceLocationRange.Text) == false || Int32.Parse(txtSurfaceLocationRange.Text) < 1 || Int32.Parse(txtSurfaceLocationRange.Text) > 29)
+            if (txtSurfaceLocationRange.Text == "" || isInteger(txtSurfaceLocationRange.Text) == false || Int32.Parse(txtSurfaceLocationRange.Text) < 1 || Int32.Parse(txtSurfaceLocationRange.Text) > 29)
             {
                 lblSurfaceLocationRange.ForeColor = Color.Red;
                 txtSurfaceLocationRange.Text = "";
@@ -164,7 +164,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 chkSCSouthOfNorth.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtSCNSSection.Text == "" || isNumaric(txtSCNSSection.Text) == false || Int32.Parse(txtSCNSSection.Text) < 1 || Int32.Parse(txtSCNSSection.Text) > 36)
+            if (txtSCNSSection.Text == "" || isInteger(txtSCNSSection.Text) == false || Int32.Parse(txtSCNSSection.Text) < 1 || Int32.Parse(txtSCNSSection.Text) > 36)
             {
                 lblSCNSBoundaryOfSection.ForeColor = Color.Red;
                 txtSCNSSection.Text = "";
@@ -176,7 +176,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 chkSCWestOfEast.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtSCEWSection.Text == "" || isNumaric(txtSCEWSection.Text) == false || Int32.Parse(txtSCEWSection.Text) < 1 || Int32.Parse(txtSCEWSection.Text) > 36)
+            if (txtSCEWSection.Text == "" || isInteger(txtSCEWSection.Text) == false || Int32.Parse(txtSCEWSection.Text) < 1 || Int32.Parse(txtSCEWSection.Text) > 36)
             {
                 lblSCEWBoundaryOfSection.ForeColor = Color.Red;
                 txtSCEWSection.Text = "";
@@ -200,7 +200,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 chkBCSouthOfNorth.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtBCNSSection.Text == "" || isNumaric(txtBCNSSection.Text) == false || Int32.Parse(txtBCNSSection.Text) < 1 || Int32.Parse(txtBCNSSection.Text) > 36)
+            if (txtBCNSSection.Text == "" || isInteger(txtBCNSSection.Text) == false || Int32.Parse(txtBCNSSection.Text) < 1 || Int32.Parse(txtBCNSSection.Text) > 36)
             {
                 lblBCNSBoundaryOfSection.ForeColor = Color.Red;
                 txtBCNSSection.Text = "";
@@ -212,7 +212,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 chkBCWestOfEast.ForeColor = Color.Red;
                 retVal = false;
             }
-            if (txtBCEWSection.Text == "" || isNumaric(txtBCEWSection.Text) == false || Int32.Parse(txtBCEWSection.Text) < 1 || Int32.Parse(txtBCEWSection.Text) > 36)
+            if (txtBCEWSection.Text == "" || isInteger(txtBCEWSection.Text) == false || Int32.Parse(txtBCEWSection.Text) < 1 || Int32.Parse(txtBCEWSection.Text) > 36)
             {
                 lblBCEWBoundaryOfSection.ForeColor = Color.Red;
                 txtBCEWSection.Text = "";
@@ -265,9 +265,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 cboFormation.Text = "";
                 retVal = false;
             }
-            if ((txtCasingSize0.Text != "" && isNumaric(txtCasingSize0.Text) && double.Parse(txtCasingSize0.Text) < 0 && double.Parse(txtCasingSize0.Text) > 9999999.99))
+            if ((txtCasingSize0.Text != "" && isNumaric(txtCasingSize0.Text) && double.Parse(txtCasingSize0.Text) >= 0 && double.Parse(txtCasingSize0.Text) <= 9999999.99))
             {
-                if (txtWeight0.Text == "" || isNumaric(txtWeight0.Text) || double.Parse(txtWeight0.Text) < 0 || double.Parse(txtWeight0.Text) > 99999.99)
+                if (txtWeight0.Text == "" || isNumaric(txtWeight0.Text) == false || double.Parse(txtWeight0.Text) < 0 || double.Parse(txtWeight0.Text) > 99999.99)
                 {
                     lblWeight.ForeColor = Color.Red;
                     txtWeight0.Text = "";
@@ -285,7 +285,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     txtFrom0.Text = "";
                     retVal = false;
                 }
-                if (txtTo0.Text == "" || isNumaric(txtTo0.Text) || double.Parse(txtTo0.Text) < 0 || double.Parse(txtTo0.Text) > 999999.99)
+                if (txtTo0.Text == "" || isNumaric(txtTo0.Text) == false || double.Parse(txtTo0.Text) < 0 || double.Parse(txtTo0.Text) > 999999.99)
                 {
                     lblTo.ForeColor = Color.Red;
                     txtTo0.Text = "";
@@ -298,9 +298,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     retVal = false;
                 }
             }
-            if ((txtCasingSize1.Text != "" && isNumaric(txtCasingSize1.Text) && double.Parse(txtCasingSize1.Text) < 1 && double.Parse(txtCasingSize1.Text) > 9999999.99))
+            if ((txtCasingSize1.Text != "" && isNumaric(txtCasingSize1.Text) && double.Parse(txtCasingSize1.Text) >= 1 && double.Parse(txtCasingSize1.Text) <= 9999999.99))
             {
-                if (txtWeight1.Text == "" || isNumaric(txtWeight1.Text) || double.Parse(txtWeight1.Text) < 1 || double.Parse(txtWeight1.Text) > 99999.99)
+                if (txtWeight1.Text == "" || isNumaric(txtWeight1.Text) == false || double.Parse(txtWeight1.Text) < 1 || double.Parse(txtWeight1.Text) > 99999.99)
                 {
                     lblWeight.ForeColor = Color.Red;
                     txtWeight1.Text = "";
@@ -318,7 +318,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     txtFrom1.Text = "";
                     retVal = false;
                 }
-                if (txtTo1.Text == "" || isNumaric(txtTo1.Text) || double.Parse(txtTo1.Text) < 1 || (double.Parse(txtTo1.Text) > 999999.99))
+                if (txtTo1.Text == "" || isNumaric(txtTo1.Text) == false || double.Parse(txtTo1.Text) < 1 || (double.Parse(txtTo1.Text) > 999999.99))
                 {
                     lblTo.ForeColor = Color.Red;
                     txtTo1.Text = "";
@@ -331,9 +331,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     retVal = false;
                 }
             }
-            if ((txtCasingSize2.Text != "" && isNumaric(txtCasingSize2.Text) && double.Parse(txtCasingSize2.Text) < 2 && double.Parse(txtCasingSize2.Text) > 9999999.99))
+            if ((txtCasingSize2.Text != "" && isNumaric(txtCasingSize2.Text) && double.Parse(txtCasingSize2.Text) >= 2 && double.Parse(txtCasingSize2.Text) <= 9999999.99))
             {
-                if (txtWeight2.Text == "" || isNumaric(txtWeight2.Text) || double.Parse(txtWeight2.Text) < 2 || double.Parse(txtWeight2.Text) > 99999.99)
+                if (txtWeight2.Text == "" || isNumaric(txtWeight2.Text) == false || double.Parse(txtWeight2.Text) < 2 || double.Parse(txtWeight2.Text) > 99999.99)
                 {
                     lblWeight.ForeColor = Color.Red;
                     txtWeight2.Text = "";
@@ -351,7 +351,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     txtFrom2.Text = "";
                     retVal = false;
                 }
-                if (txtTo2.Text == "" || isNumaric(txtTo2.Text) || double.Parse(txtTo2.Text) < 2 || double.Parse(txtTo2.Text) > 999999.99)
+                if (txtTo2.Text == "" || isNumaric(txtTo2.Text) == false || double.Parse(txtTo2.Text) < 2 || double.Parse(txtTo2.Text) > 999999.99)
                 {
                     lblTo.ForeColor = Color.Red;
                     txtTo2.Text = "";
@@ -367,6 +367,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             if (this.txtDrillingContractor.Text == "" || (txtDrillingContractor.Text.Length > 50))
             {
                 lblDrillingContractor.ForeColor = Color.Red;
+                retVal = false;
             }
             if (txtRigNo.Text == "" || isNumaric(txtRigNo.Text) == false || (txtRigNo.Text.Length > 10))
             {
@@ -415,19 +416,19 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 txtContactName.Text = "";
                 retVal = false;
             }
-            if (txtContactPhone1.Text == "" || txtContactPhone1.Text.Length < 3 || txtContactPhone1.Text.Length > 3 || Int32.Parse(txtContactPhone1.Text) < 0 || Int32.Parse(txtContactPhone1.Text) > 999)
+            if (txtContactPhone1.Text == "" || isInteger(txtContactPhone1.Text) == false || txtContactPhone1.Text.Length < 3 || txtContactPhone1.Text.Length > 3 || Int32.Parse(txtContactPhone1.Text) < 0 || Int32.Parse(txtContactPhone1.Text) > 999)
             {
                 lblContactPhone.ForeColor = Color.Red;
                 txtContactPhone1.Text = "";
                 retVal = false;
             }
-            if (txtContactPhone2.Text == "" || txtContactPhone2.Text.Length < 3 || txtContactPhone2.Text.Length > 3 || Int32.Parse(txtContactPhone2.Text) < 0 || Int32.Parse(txtContactPhone2.Text) > 999)
+            if (txtContactPhone2.Text == "" || isInteger(txtContactPhone2.Text) == false || txtContactPhone2.Text.Length < 3 || txtContactPhone2.Text.Length > 3 || Int32.Parse(txtContactPhone2.Text) < 0 || Int32.Parse(txtContactPhone2.Text) > 999)
             {
                 lblContactPhone.ForeColor = Color.Red;
                 txtContactPhone2.Text = "";
                 retVal = false;
             }
-            if (txtContactPhone3.Text == "" || txtContactPhone3.Text.Length < 4 || txtContactPhone3.Text.Length > 4 || Int32.Parse(txtContactPhone3.Text) < 0 || Int32.Parse(txtContactPhone3.Text) > 9999)
+            if (txtContactPhone3.Text == "" || isInteger(txtContactPhone3.Text) == false || txtContactPhone3.Text.Length < 4 || txtContactPhone3.Text.Length > 4 || Int32.Parse(txtContactPhone3.Text) < 0 || Int32.Parse(txtContactPhone3.Text) > 9999)
             {
                 lblContactPhone.ForeColor = Color.Red;
                 txtContactPhone3.Text = "";
@@ -548,9 +549,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                         }
                         // The folder name combines the well name (spaces replaced by underscores)
                         // and the location parts. For example, well "Well A" at LSD 4, section 12,
-                        // township 50, range 3, PM 5 gives "Well_A-4-12-50-3-5PM". Other
-                        // characters in the well name go into the path unchanged.
-                        strCurrentApplicationFolderName = txtWellName.Text.Replace(" ", "_") + "-" + txtWellLocationLsd.Text + "-" + txtWellLocationSection.Text + "-" + txtWellLocationTownship.Text + "-" + txtWellLocationRange.Text + "-" + txtWellLocationPM.Text + "PM";
+                        // township 50, range 3, PM 5 gives "Well_A-4-12-50-3-5PM". Characters that
+                        // a file name cannot hold, path separators among them, become underscores
+                        // too, so the folder stays inside the root folder.
+                        strCurrentApplicationFolderName = string.Join("_", txtWellName.Text.Replace(" ", "_").Split(Path.GetInvalidFileNameChars())) + "-" + txtWellLocationLsd.Text + "-" + txtWellLocationSection.Text + "-" + txtWellLocationTownship.Text + "-" + txtWellLocationRange.Text + "-" + txtWellLocationPM.Text + "PM";
                         strApplicationFolder = strRootFolder + Path.DirectorySeparatorChar + strCurrentApplicationFolderName;
                         // The folder must be fully populated before ZipFiles runs, because the zip
                         // is built from its contents.

@@ -51,6 +51,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             // The logo box is 175 by 75 and its left edge is 250 in from the widened right margin,
             // so it ends 75 short of that edge.
             e.Graphics.DrawImage(logo, rightMargin - 250, (int)topMargin, 175, 75);
+            logo.Dispose();
             int leftIndent = (int)leftMargin + 25;
             int rightIndent = (int)rightMargin - 25;
             // linePosText is the x where a field's value starts and its underline begins. It is
@@ -129,8 +130,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             y = y + (int)(lineSpace * 1.5);
             linePosText = (int)leftMargin + 175;
             e.Graphics.DrawString("Name of Well Owner : ", oDataFont, blackBrush, leftIndent, y);
-            // This row prints txtWellName, not a dedicated owner field.
-            e.Graphics.DrawString(this.txtWellName.Text, oDataFont4, blackBrush, linePosText, y);
+            e.Graphics.DrawString(this.txtCompanyName.Text, oDataFont4, blackBrush, linePosText, y);
             e.Graphics.DrawLine(blackPen, linePosText, y + lineOffset, rightIndent, y + lineOffset);
             y = y + lineSpace;
             linePosText = (int)leftMargin + 210;
@@ -270,8 +270,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             y = y + (int)(lineSpace * 1.5);
             linePosText = (int)leftMargin + 255;
             e.Graphics.DrawString("Crown Reservation or Lease No. : ", oDataFont, blackBrush, leftIndent, y);
-            // This row prints txtWellName, not a lease-number field.
-            e.Graphics.DrawString(this.txtWellName.Text, oDataFont4, blackBrush, linePosText, y);
+            e.Graphics.DrawString(this.txtCrownReservationLeaseNo.Text, oDataFont4, blackBrush, linePosText, y);
             e.Graphics.DrawLine(blackPen, linePosText, y + lineOffset, rightIndent, y + lineOffset);
             y = y + lineSpace;
             linePosText = (int)leftMargin + 125;
@@ -381,15 +380,16 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             // overlaps the signature line drawn at y + 15.
             if (this.oOpenFileDialogSignature != null && !string.IsNullOrEmpty(oOpenFileDialogSignature.FileName))
             {
-                // This reuses the logo variable. Neither bitmap, nor any of the fonts, pens or
-                // brushes, is disposed in this method.
+                // This reuses the logo variable. Both bitmaps are disposed once drawn; the fonts,
+                // pens and brushes of this method are not.
                 logo = new Bitmap(oOpenFileDialogSignature.FileName);
                 e.Graphics.DrawImage(logo, 500, y-40, 200, 50);
+                logo.Dispose();
             }
 
-            // The date printed is today's date, formatted for the current culture. The "(Date)
-            // M/d/yyyy" caption only matches it under a culture that uses that pattern.
-            e.Graphics.DrawString(DateTime.Now.Date.ToShortDateString(), oDataFont,
+            // The date printed is today's date, in the M/d/yyyy order that its "(Date) M/d/yyyy"
+            // caption names, whatever the machine's culture.
+            e.Graphics.DrawString(DateTime.Now.Date.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture), oDataFont,
                 blackBrush, leftIndent + 50, y);
             e.Graphics.DrawLine(blackPen, leftIndent, y + lineOffset, 350, y + lineOffset);
             e.Graphics.DrawString("(Date) M/d/yyyy", oDataFont3,

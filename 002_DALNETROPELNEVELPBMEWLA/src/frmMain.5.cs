@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
+using System.Security;
 using FlexCell;
 
 namespace DALNETRO.PELNEVEL.PB.MEWLA
@@ -39,9 +40,9 @@ public partial class frmMain
         //Well Identification
         txtWrt.Write("\t");
         txtWrt.Write("<WellName>");
-        // Text values are written exactly as typed, with no escaping, so a value containing an
-        // ampersand or a less-than sign makes the file fail to parse as XML on reopening.
-        txtWrt.Write(txtWellName.Text);
+        // Text values are written with XML's escapes, so an ampersand or a less-than sign reads
+        // back as typed on reopening.
+        txtWrt.Write(SecurityElement.Escape(txtWellName.Text));
         txtWrt.WriteLine("</WellName>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationRedrill>");
@@ -53,27 +54,27 @@ public partial class frmMain
         txtWrt.WriteLine("</WellLocationReentry>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationLsd>");
-        txtWrt.Write(txtWellLocationLsd.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationLsd.Text));
         txtWrt.WriteLine("</WellLocationLsd>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationQuadrant>");
-        txtWrt.Write(txtWellLocationQuadrant.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationQuadrant.Text));
         txtWrt.WriteLine("</WellLocationQuadrant>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationSection>");
-        txtWrt.Write(txtWellLocationSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationSection.Text));
         txtWrt.WriteLine("</WellLocationSection>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationTownship>");
-        txtWrt.Write(txtWellLocationTownship.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationTownship.Text));
         txtWrt.WriteLine("</WellLocationTownship>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationRange>");
-        txtWrt.Write(txtWellLocationRange.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationRange.Text));
         txtWrt.WriteLine("</WellLocationRange>");
         txtWrt.Write("\t");
         txtWrt.Write("<WellLocationPM>");
-        txtWrt.Write(txtWellLocationPM.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWellLocationPM.Text));
         txtWrt.WriteLine("</WellLocationPM>");
 
         //Well Owner/Contractor
@@ -81,83 +82,83 @@ public partial class frmMain
         txtWrt.Write("<WellOwner>");
         // The owner is taken from the company name box but stored under the tag WellOwner; the tag
         // name and the control name differ, so both must be kept paired here and on load.
-        txtWrt.Write(txtCompanyName.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCompanyName.Text));
         txtWrt.WriteLine("</WellOwner>");
         txtWrt.Write("\t");
         txtWrt.Write("<CompanyCode>");        
-        txtWrt.Write(txtCompanyCode.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCompanyCode.Text));
         txtWrt.WriteLine("</CompanyCode>");
         txtWrt.Write("\t");
         txtWrt.Write("<ManitobaCorporationNo>");	
-        txtWrt.Write(txtManitobaCorporationNo.Text);
+        txtWrt.Write(SecurityElement.Escape(txtManitobaCorporationNo.Text));
         txtWrt.WriteLine("</ManitobaCorporationNo>");
         txtWrt.Write("\t");
         txtWrt.Write("<AddressOfWellOwner>");	
-        txtWrt.Write(txtAddressOfWellOwner.Text);
+        txtWrt.Write(SecurityElement.Escape(txtAddressOfWellOwner.Text));
         txtWrt.WriteLine("</AddressOfWellOwner>");
         txtWrt.Write("\t");
         txtWrt.Write("<Telephone1>");	
-        txtWrt.Write(txtTelephone1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTelephone1.Text));
         txtWrt.WriteLine("</Telephone1>");
         txtWrt.Write("\t");
         txtWrt.Write("<Telephone2>");	
-        txtWrt.Write(txtTelephone2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTelephone2.Text));
         txtWrt.WriteLine("</Telephone2>");
         txtWrt.Write("\t");
         txtWrt.Write("<Telephone3>");		
-        txtWrt.Write(txtTelephone3.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTelephone3.Text));
         txtWrt.WriteLine("</Telephone3>");
         txtWrt.Write("\t");
         txtWrt.Write("<Fax1>");
-        txtWrt.Write(txtFax1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFax1.Text));
         txtWrt.WriteLine("</Fax1>");
         txtWrt.Write("\t");
         txtWrt.Write("<Fax2>");	
-        txtWrt.Write(txtFax2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFax2.Text));
         txtWrt.WriteLine("</Fax2>");
         txtWrt.Write("\t");
         txtWrt.Write("<Fax3>");	
-        txtWrt.Write(txtFax3.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFax3.Text));
         txtWrt.WriteLine("</Fax3>");
 
         //Surface Location        
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationLSD>");		
-        txtWrt.Write(txtSurfaceLocationLSD.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationLSD.Text));
         txtWrt.WriteLine("</SurfaceLocationLSD>");
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationQuadrant>");		
-        txtWrt.Write(txtSurfaceLocationQuadrant.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationQuadrant.Text));
         txtWrt.WriteLine("</SurfaceLocationQuadrant>");
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationSection>");	
-        txtWrt.Write(txtSurfaceLocationSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationSection.Text));
         txtWrt.WriteLine("</SurfaceLocationSection>");
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationTownship>");	
-        txtWrt.Write(txtSurfaceLocationTownship.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationTownship.Text));
         txtWrt.WriteLine("</SurfaceLocationTownship>");
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationRange>");	
-        txtWrt.Write(txtSurfaceLocationRange.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationRange.Text));
         txtWrt.WriteLine("</SurfaceLocationRange>");
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceLocationPM>");		
-        txtWrt.Write(txtSurfaceLocationPM.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceLocationPM.Text));
         txtWrt.WriteLine("</SurfaceLocationPM>");
         txtWrt.Write("\t");
         txtWrt.Write("<GroundElevation>");	
-        txtWrt.Write(txtGroundElevation.Text);
+        txtWrt.Write(SecurityElement.Escape(txtGroundElevation.Text));
         txtWrt.WriteLine("</GroundElevation>");
         txtWrt.Write("\t");
         txtWrt.Write("<SCNSMeters>");		
         // The tag names use "Meters" while the controls use "Distance"; each distance box maps to
         // its Meters tag, with SC for the surface location and BC for the bottomhole location.
-        txtWrt.Write(txtSCNSDistance.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSCNSDistance.Text));
         txtWrt.WriteLine("</SCNSMeters>");
         txtWrt.Write("\t");
         txtWrt.Write("<SCEWMeters>");	
-        txtWrt.Write(txtSCEWDistance.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSCEWDistance.Text));
         txtWrt.WriteLine("</SCEWMeters>");
         txtWrt.Write("\t");
         txtWrt.Write("<CheckNorthOfSouth>");
@@ -195,21 +196,21 @@ public partial class frmMain
         // exact names.
         txtWrt.Write("\t");
         txtWrt.Write("<NSBoundaryOfSection>");	
-        txtWrt.Write(txtSCNSSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSCNSSection.Text));
         txtWrt.WriteLine("</NSBoundaryOfSection>");
         txtWrt.Write("\t");
         txtWrt.Write("<EWBoundaryOfSection>");	
-        txtWrt.Write(txtSCEWSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSCEWSection.Text));
         txtWrt.WriteLine("</EWBoundaryOfSection>");    
 
         //Bottomhole Location       
         txtWrt.Write("\t");
         txtWrt.Write("<BCNSMeters>");
-        txtWrt.Write(txtBCNSDistance.Text);
+        txtWrt.Write(SecurityElement.Escape(txtBCNSDistance.Text));
         txtWrt.WriteLine("</BCNSMeters>");
         txtWrt.Write("\t");
         txtWrt.Write("<BCEWMeters>");
-        txtWrt.Write(txtBCEWDistance.Text);
+        txtWrt.Write(SecurityElement.Escape(txtBCEWDistance.Text));
         txtWrt.WriteLine("</BCEWMeters>");
         txtWrt.Write("\t");
         txtWrt.Write("<CheckBottomholeNorthOfSouth>");
@@ -241,33 +242,33 @@ public partial class frmMain
         txtWrt.WriteLine("</CheckBottomholeWestOfEast>");
         txtWrt.Write("\t");
         txtWrt.Write("<BCNSBoundaryOfSection>");
-        txtWrt.Write(txtBCNSSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtBCNSSection.Text));
         txtWrt.WriteLine("</BCNSBoundaryOfSection>");
         txtWrt.Write("\t");
         txtWrt.Write("<BCEWBoundaryOfSection>");
-        txtWrt.Write(txtBCEWSection.Text);
+        txtWrt.Write(SecurityElement.Escape(txtBCEWSection.Text));
         txtWrt.WriteLine("</BCEWBoundaryOfSection>");
 
         //Surface Owner/Holder/Royalty Owner        
         txtWrt.Write("\t");
         txtWrt.Write("<SurfaceOwner>");	
-        txtWrt.Write(txtSurfaceOwner.Text);
+        txtWrt.Write(SecurityElement.Escape(txtSurfaceOwner.Text));
         txtWrt.WriteLine("</SurfaceOwner>");
         txtWrt.Write("\t");
         txtWrt.Write("<Occupant>");	
-        txtWrt.Write(txtOccupant.Text);
+        txtWrt.Write(SecurityElement.Escape(txtOccupant.Text));
         txtWrt.WriteLine("</Occupant>");
         txtWrt.Write("\t");
         txtWrt.Write("<RoyaltyOwners>");
-        txtWrt.Write(txtRoyaltyOwners.Text);
+        txtWrt.Write(SecurityElement.Escape(txtRoyaltyOwners.Text));
         txtWrt.WriteLine("</RoyaltyOwners>");
         txtWrt.Write("\t");
         txtWrt.Write("<FreeholdLeasedBy>");		
-        txtWrt.Write(txtFreeholdLeasedBy.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFreeholdLeasedBy.Text));
         txtWrt.WriteLine("</FreeholdLeasedBy>");
         txtWrt.Write("\t");
         txtWrt.Write("<CrownReservationLeaseNo>");	
-        txtWrt.Write(txtCrownReservationLeaseNo.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCrownReservationLeaseNo.Text));
         txtWrt.WriteLine("</CrownReservationLeaseNo>");      
         
         //Drilling Program      
@@ -277,13 +278,13 @@ public partial class frmMain
         txtWrt.WriteLine("</TypeOfWell>");
         txtWrt.Write("\t");
         txtWrt.Write("<ProjectedTotalDepth>");
-        txtWrt.Write(txtProjectedTotalDepth.Text);
+        txtWrt.Write(SecurityElement.Escape(txtProjectedTotalDepth.Text));
         txtWrt.WriteLine("</ProjectedTotalDepth>");
         txtWrt.Write("\t");
         txtWrt.Write("<Formation>");
         // Formation is saved as the combo box text rather than its index, unlike the other combo
         // boxes, so a typed value that is not in the list is kept as it is.
-        txtWrt.Write(cboFormation.Text);
+        txtWrt.Write(SecurityElement.Escape(cboFormation.Text));
         txtWrt.WriteLine("</Formation>");
 
         // The casing program has three fixed rows, suffixed 0 to 2; each row writes the same six
@@ -291,131 +292,131 @@ public partial class frmMain
         // loading.
         txtWrt.Write("\t");
         txtWrt.Write("<CasingSize0>");	
-        txtWrt.Write(txtCasingSize0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCasingSize0.Text));
         txtWrt.WriteLine("</CasingSize0>");
         txtWrt.Write("\t");
         txtWrt.Write("<Weight0>");		
-        txtWrt.Write(txtWeight0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWeight0.Text));
         txtWrt.WriteLine("</Weight0>");
         txtWrt.Write("\t");
         txtWrt.Write("<Grade0>");	
-        txtWrt.Write(txtGrade0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtGrade0.Text));
         txtWrt.WriteLine("</Grade0>");
         txtWrt.Write("\t");
         txtWrt.Write("<From0>");	
-        txtWrt.Write(txtFrom0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFrom0.Text));
         txtWrt.WriteLine("</From0>");
         txtWrt.Write("\t");
         txtWrt.Write("<To0>");	
-        txtWrt.Write(txtTo0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTo0.Text));
         txtWrt.WriteLine("</To0>");
         txtWrt.Write("\t");
         txtWrt.Write("<EstimatedCementedInterval0>");	
-        txtWrt.Write(txtEstimatedCementedInterval0.Text);
+        txtWrt.Write(SecurityElement.Escape(txtEstimatedCementedInterval0.Text));
         txtWrt.WriteLine("</EstimatedCementedInterval0>");
         
         txtWrt.Write("\t");
         txtWrt.Write("<CasingSize1>");		
-        txtWrt.Write(txtCasingSize1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCasingSize1.Text));
         txtWrt.WriteLine("</CasingSize1>");
         txtWrt.Write("\t");
         txtWrt.Write("<Weight1>");		
-        txtWrt.Write(txtWeight1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWeight1.Text));
         txtWrt.WriteLine("</Weight1>");
         txtWrt.Write("\t");
         txtWrt.Write("<Grade1>");	
-        txtWrt.Write(txtGrade1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtGrade1.Text));
         txtWrt.WriteLine("</Grade1>");
         txtWrt.Write("\t");
         txtWrt.Write("<From1>");		
-        txtWrt.Write(txtFrom1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFrom1.Text));
         txtWrt.WriteLine("</From1>");
         txtWrt.Write("\t");
         txtWrt.Write("<To1>");	
-        txtWrt.Write(txtTo1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTo1.Text));
         txtWrt.WriteLine("</To1>");
         txtWrt.Write("\t");
         txtWrt.Write("<EstimatedCementedInterval1>");	
-        txtWrt.Write(txtEstimatedCementedInterval1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtEstimatedCementedInterval1.Text));
         txtWrt.WriteLine("</EstimatedCementedInterval1>");
 
         txtWrt.Write("\t");
         txtWrt.Write("<CasingSize2>");	
-        txtWrt.Write(txtCasingSize2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtCasingSize2.Text));
         txtWrt.WriteLine("</CasingSize2>");
         txtWrt.Write("\t");
         txtWrt.Write("<Weight2>");	
-        txtWrt.Write(txtWeight2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtWeight2.Text));
         txtWrt.WriteLine("</Weight2>");
         txtWrt.Write("\t");
         txtWrt.Write("<Grade2>");	
-        txtWrt.Write(txtGrade2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtGrade2.Text));
         txtWrt.WriteLine("</Grade2>");
         txtWrt.Write("\t");
         txtWrt.Write("<From2>");	
-        txtWrt.Write(txtFrom2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtFrom2.Text));
         txtWrt.WriteLine("</From2>");
         txtWrt.Write("\t");
         txtWrt.Write("<To2>");	
-        txtWrt.Write(txtTo2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtTo2.Text));
         txtWrt.WriteLine("</To2>");
         txtWrt.Write("\t");
         txtWrt.Write("<EstimatedCementedInterval2>");	
-        txtWrt.Write(txtEstimatedCementedInterval2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtEstimatedCementedInterval2.Text));
         txtWrt.WriteLine("</EstimatedCementedInterval2>");        
 
         txtWrt.Write("\t");
         txtWrt.Write("<DrillingContractor>");
-        txtWrt.Write(txtDrillingContractor.Text);
+        txtWrt.Write(SecurityElement.Escape(txtDrillingContractor.Text));
         txtWrt.WriteLine("</DrillingContractor>");
         txtWrt.Write("\t");
         txtWrt.Write("<RigNo>");
-        txtWrt.Write(txtRigNo.Text);
+        txtWrt.Write(SecurityElement.Escape(txtRigNo.Text));
         txtWrt.WriteLine("</RigNo>");
         txtWrt.Write("\t");
         txtWrt.Write("<ExpectedSpudDate>");	
         // The spud date is stored as free text, not as a parsed date, so whatever format the user
         // typed is the format reopened.
-        txtWrt.Write(txtExpectedSpudDate.Text);
+        txtWrt.Write(SecurityElement.Escape(txtExpectedSpudDate.Text));
         txtWrt.WriteLine("</ExpectedSpudDate>");
         
         txtWrt.Write("\t");
         txtWrt.Write("<ResponsibleAgentOfCompanyAtWell>");	
-        txtWrt.Write(txtResponsibleAgentOfCompanyAtWell.Text);
+        txtWrt.Write(SecurityElement.Escape(txtResponsibleAgentOfCompanyAtWell.Text));
         txtWrt.WriteLine("</ResponsibleAgentOfCompanyAtWell>");
         
         txtWrt.Write("\t");	
         txtWrt.Write("<RATel1>");	
-        txtWrt.Write(txtRATel1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtRATel1.Text));
         txtWrt.WriteLine("</RATel1>");
         txtWrt.Write("\t");
         txtWrt.Write("<RATel2>");		
-        txtWrt.Write(txtRATel2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtRATel2.Text));
         txtWrt.WriteLine("</RATel2>");
         txtWrt.Write("\t");
         txtWrt.Write("<RATel3>");			
-        txtWrt.Write(txtRATel3.Text);
+        txtWrt.Write(SecurityElement.Escape(txtRATel3.Text));
         txtWrt.WriteLine("</RATel3>");
         
         txtWrt.Write("\t");
         txtWrt.Write("<ContactName>");	
-        txtWrt.Write(txtContactName.Text);
+        txtWrt.Write(SecurityElement.Escape(txtContactName.Text));
         txtWrt.WriteLine("</ContactName>");
         txtWrt.Write("\t");
         txtWrt.Write("<ContactEmail>");	
-        txtWrt.Write(txtContactEmail.Text);
+        txtWrt.Write(SecurityElement.Escape(txtContactEmail.Text));
         txtWrt.WriteLine("</ContactEmail>");
         txtWrt.Write("\t");
         txtWrt.Write("<ContactPhone1>");	
-        txtWrt.Write(txtContactPhone1.Text);
+        txtWrt.Write(SecurityElement.Escape(txtContactPhone1.Text));
         txtWrt.WriteLine("</ContactPhone1>");
         txtWrt.Write("\t");
         txtWrt.Write("<ContactPhone2>");		
-        txtWrt.Write(txtContactPhone2.Text);
+        txtWrt.Write(SecurityElement.Escape(txtContactPhone2.Text));
         txtWrt.WriteLine("</ContactPhone2>");
         txtWrt.Write("\t");
         txtWrt.Write("<ContactPhone3>");	
-        txtWrt.Write(txtContactPhone3.Text);
+        txtWrt.Write(SecurityElement.Escape(txtContactPhone3.Text));
         txtWrt.WriteLine("</ContactPhone3>");
 
         // Grid row 0 is the FlexCell header row, so records start at row 1, and columns 1 to 7 are
@@ -434,43 +435,43 @@ public partial class frmMain
             txtWrt.Write("<Owner>");	
             // Every grid row becomes a Record, including rows whose cells are all blank, so
             // trailing empty rows in the grid are saved as empty records.
-            txtWrt.Write(grdSurfaceRights.Cell(i, 1).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 1).Text));
             txtWrt.WriteLine("</Owner>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<Lessee>");	
-            txtWrt.Write(grdSurfaceRights.Cell(i, 2).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 2).Text));
             txtWrt.WriteLine("</Lessee>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<EffectiveLeaseDate>");
-            txtWrt.Write(grdSurfaceRights.Cell(i, 3).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 3).Text));
             txtWrt.WriteLine("</EffectiveLeaseDate>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<LeaseArea>");	
-            txtWrt.Write(grdSurfaceRights.Cell(i, 4).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 4).Text));
             txtWrt.WriteLine("</LeaseArea>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<LeaseSize>");	
-            txtWrt.Write(grdSurfaceRights.Cell(i, 5).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 5).Text));
             txtWrt.WriteLine("</LeaseSize>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<Bonus>");	
-            txtWrt.Write(grdSurfaceRights.Cell(i, 6).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 6).Text));
             txtWrt.WriteLine("</Bonus>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<AnnualRental>");	
-            txtWrt.Write(grdSurfaceRights.Cell(i, 7).Text);
+            txtWrt.Write(SecurityElement.Escape(grdSurfaceRights.Cell(i, 7).Text));
             txtWrt.WriteLine("</AnnualRental>");            
             txtWrt.Write("\t");
             txtWrt.Write("\t");
@@ -494,7 +495,7 @@ public partial class frmMain
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<MineralOwner>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 1).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 1).Text));
             txtWrt.WriteLine("</MineralOwner>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
@@ -502,49 +503,49 @@ public partial class frmMain
             // Lessee and LeaseArea also appear in the surface records; the two sections are told
             // apart only by their parent element, so a loader must search within the right parent.
             txtWrt.Write("<Lessee>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 2).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 2).Text));
             txtWrt.WriteLine("</Lessee>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<LeaseArea>");
-            txtWrt.Write(grdMineralRights.Cell(i, 3).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 3).Text));
             txtWrt.WriteLine("</LeaseArea>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<LeaseDate>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 4).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 4).Text));
             txtWrt.WriteLine("</LeaseDate>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<Term>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 5).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 5).Text));
             txtWrt.WriteLine("</Term>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<Bonus>");
-            txtWrt.Write(grdMineralRights.Cell(i, 6).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 6).Text));
             txtWrt.WriteLine("</Bonus>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<AnnualRental>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 7).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 7).Text));
             txtWrt.WriteLine("</AnnualRental>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<RoyaltyPercent>");
-            txtWrt.Write(grdMineralRights.Cell(i, 8).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 8).Text));
             txtWrt.WriteLine("</RoyaltyPercent>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("\t");
             txtWrt.Write("<LeaseNo>");	
-            txtWrt.Write(grdMineralRights.Cell(i, 9).Text);
+            txtWrt.Write(SecurityElement.Escape(grdMineralRights.Cell(i, 9).Text));
             txtWrt.WriteLine("</LeaseNo>");
             txtWrt.Write("\t");
             txtWrt.Write("\t");

@@ -289,7 +289,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurveyPlatte.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE+Path.DirectorySeparatorChar+SURVEY_PLATTE+(fileCount)+"."+getExtension(oOpenFileDialogSurveyPlatte.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE+Path.DirectorySeparatorChar+SURVEY_PLATTE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -299,7 +299,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurfaceLease.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE+Path.DirectorySeparatorChar+SURFACE_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogSurfaceLease.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE+Path.DirectorySeparatorChar+SURFACE_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -309,7 +309,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogConsentOfOccupant.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(oOpenFileDialogConsentOfOccupant.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -319,7 +319,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogMineralLease.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE+Path.DirectorySeparatorChar+MINERAL_LEASE+(fileCount)+"."+getExtension(oOpenFileDialogMineralLease.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE+Path.DirectorySeparatorChar+MINERAL_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -329,7 +329,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogDrillingProgram.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM+Path.DirectorySeparatorChar+DRILLING_PROGRAM+(fileCount)+"."+getExtension(oOpenFileDialogDrillingProgram.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM+Path.DirectorySeparatorChar+DRILLING_PROGRAM+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -339,7 +339,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogPreliminaryDirectionalSurvey.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(oOpenFileDialogPreliminaryDirectionalSurvey.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -349,7 +349,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogCoverLetter.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+COVERL_ETTER+Path.DirectorySeparatorChar+COVERL_ETTER+(fileCount)+"."+getExtension(oOpenFileDialogCoverLetter.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+COVERL_ETTER+Path.DirectorySeparatorChar+COVERL_ETTER+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -359,7 +359,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogProductionAllocationLetter.FileNames) {
                     string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(oOpenFileDialogProductionAllocationLetter.FileName,"."), true);
+                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }

@@ -248,15 +248,15 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 Temp = grdMineralRights.Cell(e.Row, e.Col).Text;
                 // Only the upper-cased text is compared, so "crown", "Crown" and "CROWN" all
                 // match. Crown ownership forces the Bonus cell to a red, locked "N/A". Any other
-                // owner type unlocks it and clears it, which also erases a bonus the user had
-                // already typed.
+                // owner type unlocks a locked cell and clears its "N/A"; a bonus the user typed
+                // stays.
                 if (Temp.ToUpper() == MINERAL_OWNER_TYPE_CROWN)
                 {
                     grdMineralRights.Cell(e.Row, 5).ForeColor = Color.Red;
                     grdMineralRights.Cell(e.Row, 5).Text = "N/A";
                     grdMineralRights.Cell(e.Row, 5).Locked = true;
                 }
-                else
+                else if (grdMineralRights.Cell(e.Row, 5).Locked)
                 {
                     grdMineralRights.Cell(e.Row, 5).ForeColor = Color.Black;
                     grdMineralRights.Cell(e.Row, 5).Text = "";
@@ -303,6 +303,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
             MemoryStream imageStream = new MemoryStream();
             Image.Save(imageStream, ImageFormat.Png);
+            graphics.Dispose();
+            Image.Dispose();
             iTextSharp.text.Image pdfImage
                 = iTextSharp.text.Image.GetInstance(imageStream.ToArray());
             document.Add(pdfImage);

@@ -36,6 +36,7 @@ public partial class frmMain : Form
 			Bitmap bmpEMR = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "mb_logo.jpg"));
 			// Drawn 3 px in from the right edge, so a 217-wide image ends at iRight - 3.
 			oGraphics.DrawImage(bmpEMR, iRight - 220, iTop, 217, 65);
+			bmpEMR.Dispose();
 			int iMargin = iLeft;
 			int iRight2 = iRight - 1;
 		// iPitch is the normal row height and iOffset is the distance from the text baseline row
@@ -74,7 +75,7 @@ public partial class frmMain : Form
 			// checkWellName() starts returning true once the indicator is present.
 			if (!checkWellName())
 			{
-				txtWellName.Text = txtWellName.Text + " " + getDeviationIndicatorText();
+				txtWellName.Text = txtWellName.Text + (" " + getDeviationIndicatorText()).TrimEnd();
 			}
 			
 			lblWellName.ForeColor = Color.Black;
@@ -389,11 +390,12 @@ public partial class frmMain : Form
 			  // The signature's x position is fixed at 500, not based on iLeft, so it lines up
 			  // with the signature line that starts at 425.
 			  oGraphics.DrawImage(bmpSignature, 500, iRow - 40, 200, 50);
+			  bmpSignature.Dispose();
 		  }
 
-		// This prints today's date, not the date the application was filled in. The format follows
-		// the machine's short date setting, which the caption below assumes is M/d/yyyy.
-		oGraphics.DrawString(DateTime.Now.Date.ToShortDateString(), oFontVeryBigBold, oSolidBrushBlack, iMargin + 50, iRow);
+		// This prints today's date, not the date the application was filled in, in the M/d/yyyy
+		// order that the caption below names, whatever the machine's culture.
+		oGraphics.DrawString(DateTime.Now.Date.ToString("M/d/yyyy", System.Globalization.CultureInfo.InvariantCulture), oFontVeryBigBold, oSolidBrushBlack, iMargin + 50, iRow);
 			oGraphics.DrawLine(oPen, iMargin, iRow + iOffset, 350, iRow + iOffset);
 			oGraphics.DrawString("(Date) M/d/yyyy", oFontSmall, oSolidBrushBlack, iMargin + 50, iRow + iOffset);
 
@@ -483,11 +485,13 @@ public partial class frmMain : Form
 			// makes the Bitmap constructor throw.
 			Bitmap bmpReviewedBy = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "res.jpg"));
 			oGraphics.DrawImage(bmpReviewedBy, iCol, iRow - 50, 150, 75);
+			bmpReviewedBy.Dispose();
 			oGraphics.DrawLine(oPen, iCol, iRow + iOffset, iCol + 150, iRow + iOffset);
 			oGraphics.DrawString("Reviewed by:", oFontSmall, oSolidBrushBlack, iCol + 25, iRow + iOffset);
 			iCol = iLeft + 550;
 			Bitmap bmpDirectorOfPetroleum = new Bitmap(System.IO.Path.Combine(Application.StartupPath, "ds.jpg"));
 			oGraphics.DrawImage(bmpDirectorOfPetroleum, iCol, iRow - 50, 150, 75);
+			bmpDirectorOfPetroleum.Dispose();
 			oGraphics.DrawLine(oPen, iCol, iRow + iOffset, iCol + 150, iRow + iOffset);
 			oGraphics.DrawString("Director of Petroleum", oFontSmall, oSolidBrushBlack, iCol + 25, iRow + iOffset);
 		}

@@ -57,10 +57,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             string strWellName = txtWellName.Text;
             // When checkWellName() returns false, the deviation text is added to the registry
             // name. For example "ABC 1" becomes "ABC 1 HZNTL" for horizontal, "ABC 1 DIR" for
-            // directional, or "ABC 1 " with a trailing space for vertical.
+            // directional, and stays "ABC 1" for vertical.
             if (!checkWellName())
             {
-                strWellName += " " + getDeviationIndicatorText();
+                strWellName += (" " + getDeviationIndicatorText()).TrimEnd();
             }
             strSQL = oDBU.InsertCompanyRegistry(txtLicence.Text,txtCompanyCode.Text, strWellName);
             // DateTime.Parse uses the current culture and throws FormatException on an empty or
@@ -244,12 +244,12 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     string strMaxLicence = (intMaxLicence + 1).ToString();
                     txtLicence.Text =  strMaxLicence;
                 }
+                conn.Close();
             }
             catch (Exception ex)
             {
-                // Any failure is reported by putting the exception message into the well name box,
-                // and the licence box is left unchanged.
-                txtWellName.Text = ex.Message;
+                // Any failure is shown, and the licence box is left unchanged.
+                MessageBox.Show(ex.Message);
             }
             
 

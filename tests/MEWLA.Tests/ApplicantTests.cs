@@ -32,13 +32,18 @@ namespace MEWLA.Tests
 		}
 
 		/// <summary>
-		/// Attaches a document as the applicant does: the browse button's file dialog answered with a new file.
+		/// Attaches a document as the applicant does: the browse button's file dialog answered with new files.
 		/// </summary>
-		internal static void Attach(frmMain form, string document, string fileName)
+		internal static void Attach(frmMain form, string document, params string[] fileNames)
 		{
-			string file = Path.Combine(Temp(document), fileName);
-			File.WriteAllText(file, document);
-			Ui.Answering(DialogResult.OK, () => Ui.Call(form, "cmdBrowse" + document + "_Click", null, EventArgs.Empty), file);
+			string folder = Temp(document);
+			string answer = "";
+			foreach (string fileName in fileNames)
+			{
+				File.WriteAllText(Path.Combine(folder, fileName), document);
+				answer += " \"" + Path.Combine(folder, fileName) + "\"";
+			}
+			Ui.Answering(DialogResult.OK, () => Ui.Call(form, "cmdBrowse" + document + "_Click", null, EventArgs.Empty), answer.Trim());
 		}
 
 		[Fact]
@@ -94,10 +99,10 @@ namespace MEWLA.Tests
 			using (frmMain form = new frmMain())
 			{
 				form.LoadFromFile(Data("Sample.dwla"));
-				Attach(form, "SurveyPlatte", "plat.pdf");
+				Attach(form, "SurveyPlatte", "plat.pdf", "map.jpg");
 				Attach(form, "ConsentOfOccupant", "consent.pdf");
 				Attach(form, "Signature", "signature.jpg");
-				Assert.Equal("plat.pdf", Ui.Get<TextBox>(form, "txtSurveyPlatte").Text);
+				Assert.Equal("plat.pdf, map.jpg", Ui.Get<TextBox>(form, "txtSurveyPlatte").Text);
 
 				Ui.Set(form, "strCurrentApplicationFolderName", "Application");
 				string root = Path.Combine(Temp("submission"), "Application");
@@ -105,6 +110,7 @@ namespace MEWLA.Tests
 
 				Assert.True(File.Exists(Path.Combine(root, "Application.dwla")));
 				Assert.Equal("SurveyPlatte", File.ReadAllText(Path.Combine(root, "Survey_Platte", "Survey_Platte1.pdf")));
+				Assert.True(File.Exists(Path.Combine(root, "Survey_Platte", "Survey_Platte2.jpg")));
 				Assert.Equal("ConsentOfOccupant", File.ReadAllText(Path.Combine(root, "Consent_Of_Occupant", "Consent_Of_Occupant1.pdf")));
 				Assert.Equal("Signature", File.ReadAllText(Path.Combine(root, "Signature", "Signature.jpg")));
 			}
@@ -118,11 +124,15 @@ namespace MEWLA.Tests
 				form.LoadFromFile(Data("Sample.dwla"));
 				Attach(form, "Signature", "signature.jpg");
 				Ui.Get<Grid>(form, "grdSurfaceRights").Cell(1, 2).Text = "";
+				Ui.Get<TextBox>(form, "txtWellLocationSection").Text = "12.5";
+				Ui.Get<TextBox>(form, "txtContactPhone1").Text = "abc";
+				Ui.Get<TextBox>(form, "txtWeight0").Text = "";
 				Assert.Equal(new[] { "One or More required fields are missing. Please see highlighted fields" },
 					Ui.Answering(DialogResult.Yes, () => Ui.Call(form, "btnSubmit_Click", null, EventArgs.Empty)));
 				Assert.Equal(Color.Black, Ui.Get<Label>(form, "lblSignature").ForeColor);
 				Assert.Equal(Color.Red, Ui.Get<Label>(form, "lblCoverLetter").ForeColor);
-				Assert.Equal(Color.Red, Ui.Get<Label>(form, "lblSurfaceRights").ForeColor);
+				foreach (string label in new[] { "lblSurfaceRights", "lblWellLocationSection", "lblContactPhone", "lblWeight" })
+					Assert.Equal(Color.Red, Ui.Get<Label>(form, label).ForeColor);
 				Assert.Equal("licensing@aspen.example", Ui.Get<TextBox>(form, "txtContactEmail").Text);
 			}
 		}
@@ -148,6 +158,8 @@ namespace MEWLA.Tests
 					Assert.Equal("N/A", Ui.Get<Grid>(opened, "grdMineralRights").Cell(1, 5).Text);
 					Ui.Answering(DialogResult.Yes, () => Ui.Call(opened, "btnSubmit_Click", null, EventArgs.Empty));
 					Assert.Equal(Color.Black, Ui.Get<Label>(opened, "lblMineralRights").ForeColor);
+					Assert.NotEqual(Color.Red, Ui.Get<Label>(opened, "lblWeight").ForeColor);
+					Assert.NotEqual(Color.Red, Ui.Get<Label>(opened, "lblTo").ForeColor);
 				}
 			}
 		}
@@ -161,6 +173,7 @@ namespace MEWLA.Tests
 			{
 				first.LoadFromFile(Data("Sample.dwla"));
 				Ui.Get<ComboBox>(first, "cboTypeOfWell").SelectedIndex = 1;
+				Ui.Get<TextBox>(first, "txtCompanyName").Text = "Aspen & Sons <Ltd>";
 				Ui.Answering(DialogResult.OK, () => Ui.Call(first, "cmdSave_Click", null, EventArgs.Empty), file);
 				Assert.True(File.Exists(file));
 
@@ -192,6 +205,9 @@ namespace MEWLA.Tests
 				Grid mineral = Ui.Get<Grid>(form, "grdMineralRights");
 				Grid surface = Ui.Get<Grid>(form, "grdSurfaceRights");
 
+				mineral.Cell(1, 1).SetFocus();
+				mineral.Cell(1, 4).SetFocus();
+				Assert.Equal("5", mineral.Cell(1, 5).Text);
 				mineral.Cell(1, 4).SetFocus();
 				mineral.Cell(1, 4).Text = "not a date";
 				Assert.Equal(new[] { "Incorrect Date Format" },

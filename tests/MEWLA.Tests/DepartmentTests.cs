@@ -109,6 +109,11 @@ namespace MEWLA.Tests
 				applicant.LoadFromFile(ApplicantTests.Data("Sample.dwla"));
 				foreach (string document in new[] { "Signature", "SurveyPlatte", "SurfaceLease", "DrillingProgram", "CoverLetter" })
 					ApplicantTests.Attach(applicant, document, document + ".pdf");
+				TextBox contractor = Ui.Get<TextBox>(applicant, "txtDrillingContractor");
+				contractor.Text = "";
+				Assert.Equal(new[] { "One or More required fields are missing. Please see highlighted fields" },
+					Ui.Answering(DialogResult.Yes, () => Ui.Call(applicant, "btnSubmit_Click", null, EventArgs.Empty)));
+				contractor.Text = "PRAIRIE DRILLING";
 				Assert.Equal("Application submitted successfully",
 					Ui.Answering(DialogResult.Yes, () => Ui.Call(applicant, "btnSubmit_Click", null, EventArgs.Empty)).Last());
 			}
@@ -117,6 +122,11 @@ namespace MEWLA.Tests
 			using (frmDownload list = OpenList(DialogResult.Yes, out texts))
 			{
 				Assert.Contains("Download successful", texts);
+				Assert.NotEqual(-1, RowOf(Ui.Get<Grid>(list, "grdLicences"), name));
+
+				Ui.Set(list, "m_iFTPPort", 1);
+				Assert.Single(Ui.Answering(DialogResult.OK, () => Ui.Call(list, "cboRole_SelectedIndexChanged", null, EventArgs.Empty)));
+				Assert.True(list.Enabled);
 				Assert.NotEqual(-1, RowOf(Ui.Get<Grid>(list, "grdLicences"), name));
 			}
 			Assert.True(File.Exists(Path.Combine(received, name + ".dwla")));
