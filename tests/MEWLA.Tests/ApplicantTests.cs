@@ -40,8 +40,9 @@ namespace MEWLA.Tests
 			string answer = "";
 			foreach (string fileName in fileNames)
 			{
-				File.WriteAllText(Path.Combine(folder, fileName), document);
-				answer += " \"" + Path.Combine(folder, fileName) + "\"";
+				string file = Path.Combine(folder, fileName);
+				File.WriteAllText(file, document);
+				answer += " \"" + file + "\"";
 			}
 			Ui.Answering(DialogResult.OK, () => Ui.Call(form, "cmdBrowse" + document + "_Click", null, EventArgs.Empty), answer.Trim());
 		}
