@@ -68,8 +68,7 @@ namespace BottomHoleCoordinates
         /// </summary>
         bool isNumaric(string strText) {
             int intValue = 0;
-            bool result = Int32.TryParse(strText, out intValue);
-            return result;
+            return Int32.TryParse(strText, out intValue);
         }
 
         /// <summary>

@@ -101,22 +101,22 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             XmlNodeList confUserRole = configuration.SelectNodes("UserRole");
 
             cboRole.Items.Clear();
-            string m_strReview = confUserRole[0].SelectNodes(USER_ROLE_REVIEW)[0].InnerText;
+            string strReview = confUserRole[0].SelectNodes(USER_ROLE_REVIEW)[0].InnerText;
             // A role is offered only when its flag is "YES" in any letter case. Roles are added in
             // the order Review, Approve, Issue.
-            if (m_strReview.ToUpper() == "YES")
+            if (strReview.ToUpper() == "YES")
             {
                 cboRole.Items.Add(USER_ROLE_REVIEW);
             }
             
-            string m_strApprove = confUserRole[0].SelectNodes(USER_ROLE_APPROVE)[0].InnerText;
-            if (m_strApprove.ToUpper() == "YES")
+            string strApprove = confUserRole[0].SelectNodes(USER_ROLE_APPROVE)[0].InnerText;
+            if (strApprove.ToUpper() == "YES")
             {
                 cboRole.Items.Add(USER_ROLE_APPROVE);
             }
             
-            string m_strIssue = confUserRole[0].SelectNodes(USER_ROLE_ISSUE)[0].InnerText;
-            if (m_strIssue.ToUpper() == "YES")
+            string strIssue = confUserRole[0].SelectNodes(USER_ROLE_ISSUE)[0].InnerText;
+            if (strIssue.ToUpper() == "YES")
             {
                 cboRole.Items.Add(USER_ROLE_ISSUE);
             }
@@ -249,19 +249,19 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
         private void LoadFilesInGrid(string strPath)
         {
-            string[] reviewDirectoryList = Directory.GetDirectories(strPath);
+            string[] directoryList = Directory.GetDirectories(strPath);
 
-            if (reviewDirectoryList.Length > 0)
+            if (directoryList.Length > 0)
             {
                 // One extra row for the hidden header. With no folders, the row count is left as
                 // the caller set it.
-                grdLicences.Rows = reviewDirectoryList.Length + 1;
+                grdLicences.Rows = directoryList.Length + 1;
 
-                for (int i = 0; i < reviewDirectoryList.Length; i++)
+                for (int i = 0; i < directoryList.Length; i++)
                 {
                     grdLicences.Row(i + 1).Height = 40;
-                    grdLicences.Cell(i + 1, 2).Text = reviewDirectoryList[i];
-                    grdLicences.Cell(i + 1, 1).Text = getLastPart(reviewDirectoryList[i], Path.DirectorySeparatorChar);
+                    grdLicences.Cell(i + 1, 2).Text = directoryList[i];
+                    grdLicences.Cell(i + 1, 1).Text = getLastPart(directoryList[i], Path.DirectorySeparatorChar);
                 }
             }
 

@@ -280,7 +280,6 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     /// </summary>
     private bool validateSurfaceRights()
     {
-      bool validate = true;
       if (grdSurfaceRights.Rows > 0)
       {
         // Row 0 and column 0 are never checked. Every other column in a row must be filled before
@@ -318,7 +317,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
         }
       }
-      return validate;
+      return true;
     }
 
     /// <summary>
@@ -327,7 +326,6 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
     /// </summary>
     private bool validateMineralRights()
     {
-      bool validate = true;
       if (grdMineralRights.Rows > 0)
       {
         for (int i = 1; i < grdMineralRights.Rows; i++)
@@ -371,7 +369,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
           }
         }
       }
-      return validate;
+      return true;
     }
     #endregion
 

@@ -272,11 +272,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 // The folder is emptied before copying, so files from an earlier export do not
                 // linger under the same naming scheme.
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+SIGNATURE);
-				string strSourceName=oOpenFileDialogSignature.FileName;
                 // The signature is a single file copied under the fixed name SIGNATURE.<ext>,
                 // overwriting any existing copy. getExtension with "." keeps only the text after
                 // the last dot, e.g. "C:\sig\me.jpg" gives "jpg".
-                System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SIGNATURE+Path.DirectorySeparatorChar+SIGNATURE+"."+getExtension(oOpenFileDialogSignature.FileName, "."), true);
+                System.IO.File.Copy(oOpenFileDialogSignature.FileName, strRoot+Path.DirectorySeparatorChar+SIGNATURE+Path.DirectorySeparatorChar+SIGNATURE+"."+getExtension(oOpenFileDialogSignature.FileName, "."), true);
             }
 
             if(oOpenFileDialogSurveyPlatte!=null) {
@@ -288,8 +287,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 // SURVEY_PLATTE1, SURVEY_PLATTE2 and SURVEY_PLATTE3.
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurveyPlatte.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE+Path.DirectorySeparatorChar+SURVEY_PLATTE+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+SURVEY_PLATTE+Path.DirectorySeparatorChar+SURVEY_PLATTE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -298,8 +296,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogSurfaceLease.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE+Path.DirectorySeparatorChar+SURFACE_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+SURFACE_LEASE+Path.DirectorySeparatorChar+SURFACE_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -308,8 +305,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogConsentOfOccupant.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+Path.DirectorySeparatorChar+CONSENT_OF_OCCUPANT+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -318,8 +314,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogMineralLease.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE+Path.DirectorySeparatorChar+MINERAL_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+MINERAL_LEASE+Path.DirectorySeparatorChar+MINERAL_LEASE+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -328,8 +323,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogDrillingProgram.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM+Path.DirectorySeparatorChar+DRILLING_PROGRAM+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+DRILLING_PROGRAM+Path.DirectorySeparatorChar+DRILLING_PROGRAM+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -338,18 +332,16 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogPreliminaryDirectionalSurvey.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+Path.DirectorySeparatorChar+PRELIMINARY_DIRECTIONAL_SURVEY+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
             if(oOpenFileDialogCoverLetter!=null) {
-                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+COVERL_ETTER);
-                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+COVERL_ETTER);
+                Directory.CreateDirectory(strRoot+Path.DirectorySeparatorChar+COVER_LETTER);
+                DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+COVER_LETTER);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogCoverLetter.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+COVERL_ETTER+Path.DirectorySeparatorChar+COVERL_ETTER+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+COVER_LETTER+Path.DirectorySeparatorChar+COVER_LETTER+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -358,8 +350,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
                 DeleteFilesInFolder(strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER);
                 fileCount=1;
                 foreach(string fileName in oOpenFileDialogProductionAllocationLetter.FileNames) {
-                    string strSourceName=fileName;
-                    System.IO.File.Copy(strSourceName, strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(fileName, "."), true);
+                    System.IO.File.Copy(fileName, strRoot+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+Path.DirectorySeparatorChar+PRODUCTION_ALLOCATION_LETTER+(fileCount)+"."+getExtension(fileName, "."), true);
                     fileCount++;
                 }               
             }
@@ -371,8 +362,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA {
         /// delimiter is absent, LastIndexOf returns -1, so the whole string comes back.
         /// </summary>
         private string getExtension(string strFullPath, string strDelimiter) {
-            string strFileName=strFullPath.Substring(strFullPath.LastIndexOf(strDelimiter)+1);
-            return strFileName;
+            return strFullPath.Substring(strFullPath.LastIndexOf(strDelimiter)+1);
         }
 		#endregion
 		

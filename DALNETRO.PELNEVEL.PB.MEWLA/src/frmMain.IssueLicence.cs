@@ -241,8 +241,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     // GetInt32 throws if MAX returns NULL, for example on an empty table, or if
                     // the value is not an int.
                     int intMaxLicence = dr.GetInt32(0);
-                    string strMaxLicence = (intMaxLicence + 1).ToString();
-                    txtLicence.Text =  strMaxLicence;
+                    txtLicence.Text =  (intMaxLicence + 1).ToString();
                 }
                 conn.Close();
             }
@@ -312,7 +311,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -334,7 +333,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -683,7 +682,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -706,7 +705,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -728,7 +727,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -752,7 +751,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -773,9 +772,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         {
             if (strCurrentDocumentRoot != "")
             {
-                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVER_LETTER))
                 {
-                    string[] strFiles = (string[])Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER);
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVER_LETTER);
                     if (strFiles.Length > 0)
                     {
                         for (int ictrl = 0; ictrl < strFiles.Length; ictrl++)
@@ -802,8 +801,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             {
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SIGNATURE);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewSignature.Enabled = false;
                         lblSigNS.Visible = true;
@@ -817,8 +816,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURVEY_PLATTE);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewSurveyPlatte.Enabled = false;
                         lblSurveyPlatteNS.Visible = true;
@@ -834,8 +833,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + SURFACE_LEASE);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewSurfaceLease.Enabled = false;
                         lblSurfaceLeaseNS.Visible = true;
@@ -849,8 +848,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + CONSENT_OF_OCCUPANT);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewConsentOfOccupant.Enabled = false;
                         lblConsentOfOccupantNS.Visible = true;
@@ -864,8 +863,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRODUCTION_ALLOCATION_LETTER);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewProductionAllocationLetter.Enabled = false;
                         lblProductionAllocationLetterNS.Visible = true;
@@ -880,8 +879,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + MINERAL_LEASE);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewMineralLease.Enabled = false;
                         lblMineralLeaseNS.Visible = true;
@@ -897,8 +896,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + DRILLING_PROGRAM);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewDrillingProgram.Enabled = false;
                         lblDrillingProgramNS.Visible = true;
@@ -913,8 +912,8 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
                 if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + PRELIMINARY_DIRECTIONAL_SURVEY);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewPreliminaryDirectionalSurvey.Enabled = false;
                         lblPreliminaryDirectionalSurveyNS.Visible = true;
@@ -926,10 +925,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     lblPreliminaryDirectionalSurveyNS.Visible = true;
                 }
  
-                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER))
+                if (Directory.Exists(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVER_LETTER))
                 {
-                    string[] dirs = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVERL_ETTER);
-                    if (dirs.Length == 0)
+                    string[] strFiles = Directory.GetFiles(strCurrentDocumentRoot + Path.DirectorySeparatorChar + COVER_LETTER);
+                    if (strFiles.Length == 0)
                     {
                         cmdViewCoverLetter.Enabled = false;
                         lblCoverLetterNS.Visible = true;

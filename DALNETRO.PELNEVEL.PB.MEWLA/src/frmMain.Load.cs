@@ -27,7 +27,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 		private string MINERAL_LEASE = "Mineral_Lease";
 		private string DRILLING_PROGRAM = "Drilling_Program";
 		private string PRELIMINARY_DIRECTIONAL_SURVEY = "Preliminary_Directional_Survey";
-		private string COVERL_ETTER = "Cover_Letter";
+		private string COVER_LETTER = "Cover_Letter";
 
 		public frmMain()
 		{
@@ -103,7 +103,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 		/// </summary>
 		private void LoadConfig()
 		{
-			XmlTextReader r = new XmlTextReader(Path.Combine(Application.StartupPath, "config", "ftp_config.xml"));
+			XmlTextReader r = new XmlTextReader(Path.Combine(Application.StartupPath, FTP_CONFIG_FILE));
 			// With no resolver set, external entities and DTD references in the config file are
 			// not fetched.
 			r.XmlResolver = null;

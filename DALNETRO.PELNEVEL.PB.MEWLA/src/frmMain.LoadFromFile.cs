@@ -1519,30 +1519,30 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                     // Both rights tables expect a single wrapper element directly under the root,
                     // holding one Record child per grid row. Only the first wrapper is read if
                     // several are present.
-                    XmlNodeList kk = root.SelectNodes("SurfaceRights");
-                    // If SurfaceRights is missing, kk[0] is null and this line throws
+                    XmlNodeList surfaceRights = root.SelectNodes("SurfaceRights");
+                    // If SurfaceRights is missing, surfaceRights[0] is null and this line throws
                     // NullReferenceException. The grid is then left exactly as it was.
-                    XmlNodeList kk2 = kk[0].SelectNodes("Record");
+                    XmlNodeList records = surfaceRights[0].SelectNodes("Record");
 
                     // Row 0 is the grid's header row, so data starts at row 1 and the row count is
                     // records + 1. For example, 3 records give Rows = 4. No records give Rows = 1,
                     // which clears all data rows and keeps only the header.
-                    grdSurfaceRights.Rows = kk2.Count + 1;
+                    grdSurfaceRights.Rows = records.Count + 1;
                     // The grid has already been resized before the first cell is written. If a
                     // record lacks one of its child elements, the loop stops at that cell. Rows
                     // before it stay filled, and that row and later ones stay empty.
-                    for (int i = 0; i < kk2.Count; i++)
+                    for (int i = 0; i < records.Count; i++)
                     {
                         // Column 0 is not written; data fills columns 1 to 7 in the order Owner,
                         // Lessee, EffectiveLeaseDate, LeaseArea, LeaseSize, Bonus, AnnualRental.
                         // The grid's column layout must match this order.
-                        grdSurfaceRights.Cell(i + 1, 1).Text = kk2[i].SelectNodes("Owner")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 2).Text = kk2[i].SelectNodes("Lessee")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 3).Text = kk2[i].SelectNodes("EffectiveLeaseDate")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 4).Text = kk2[i].SelectNodes("LeaseArea")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 5).Text = kk2[i].SelectNodes("LeaseSize")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 6).Text = kk2[i].SelectNodes("Bonus")[0].InnerText.Trim();
-                        grdSurfaceRights.Cell(i + 1, 7).Text = kk2[i].SelectNodes("AnnualRental")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 1).Text = records[i].SelectNodes("Owner")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 2).Text = records[i].SelectNodes("Lessee")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 3).Text = records[i].SelectNodes("EffectiveLeaseDate")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 4).Text = records[i].SelectNodes("LeaseArea")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 5).Text = records[i].SelectNodes("LeaseSize")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 6).Text = records[i].SelectNodes("Bonus")[0].InnerText.Trim();
+                        grdSurfaceRights.Cell(i + 1, 7).Text = records[i].SelectNodes("AnnualRental")[0].InnerText.Trim();
                     }
                 }
                 catch (Exception ics)
@@ -1555,27 +1555,27 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                 {
                     // MineralRights follows the same wrapper/Record layout, and a missing wrapper
                     // is handled the same way.
-                    XmlNodeList kk = root.SelectNodes("MineralRights");
-                    XmlNodeList kk2 = kk[0].SelectNodes("Record");
+                    XmlNodeList mineralRights = root.SelectNodes("MineralRights");
+                    XmlNodeList records = mineralRights[0].SelectNodes("Record");
 
                     // Row 0 is again the header, so Rows = records + 1.
-                    grdMineralRights.Rows = kk2.Count + 1;
-                    for (int i = 0; i < kk2.Count; i++)
+                    grdMineralRights.Rows = records.Count + 1;
+                    for (int i = 0; i < records.Count; i++)
                     {
                         // Fills columns 1 to 9 with MineralOwner, Lessee, LeaseArea, LeaseDate,
                         // Term, Bonus, AnnualRental, RoyaltyPercent and LeaseNo. The lease date
                         // comes before the area here, the reverse of the surface table's order.
-                        grdMineralRights.Cell(i + 1, 1).Text = kk2[i].SelectNodes("MineralOwner")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 2).Text = kk2[i].SelectNodes("Lessee")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 3).Text = kk2[i].SelectNodes("LeaseArea")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 4).Text = kk2[i].SelectNodes("LeaseDate")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 5).Text = kk2[i].SelectNodes("Term")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 6).Text = kk2[i].SelectNodes("Bonus")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 7).Text = kk2[i].SelectNodes("AnnualRental")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 1).Text = records[i].SelectNodes("MineralOwner")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 2).Text = records[i].SelectNodes("Lessee")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 3).Text = records[i].SelectNodes("LeaseArea")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 4).Text = records[i].SelectNodes("LeaseDate")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 5).Text = records[i].SelectNodes("Term")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 6).Text = records[i].SelectNodes("Bonus")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 7).Text = records[i].SelectNodes("AnnualRental")[0].InnerText.Trim();
                         // The royalty percentage is stored as text. Nothing here converts it or
                         // checks its range.
-                        grdMineralRights.Cell(i + 1, 8).Text = kk2[i].SelectNodes("RoyaltyPercent")[0].InnerText.Trim();
-                        grdMineralRights.Cell(i + 1, 9).Text = kk2[i].SelectNodes("LeaseNo")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 8).Text = records[i].SelectNodes("RoyaltyPercent")[0].InnerText.Trim();
+                        grdMineralRights.Cell(i + 1, 9).Text = records[i].SelectNodes("LeaseNo")[0].InnerText.Trim();
                         // A Crown row's Term gets the Crown rule's red, locked N/A, as when its owner cell is left.
                         if (grdMineralRights.Cell(i + 1, 1).Text.ToUpper() == MINERAL_OWNER_TYPE_CROWN)
                             grdMineralRights_LeaveCell(grdMineralRights, new FlexCell.Grid.LeaveCellEventArgs(i + 1, 1));

@@ -245,7 +245,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 
             // The jump of 2 × lineSpace clears the last coordinate row and leaves the gap before
             // the ownership block.
-            y = y + (int)(lineSpace * 2);
+            y = y + lineSpace * 2;
             linePosText = (int)leftMargin + 135;
             e.Graphics.DrawString("Surface Owner : ", oDataFont, blackBrush, leftIndent, y);
             e.Graphics.DrawString(this.txtSurfaceOwner.Text, oDataFont4, blackBrush, linePosText, y);
@@ -343,7 +343,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             e.Graphics.DrawString(txtFrom2.Text, oDataFont4, blackBrush, lineStart + 405, y + 5);
             e.Graphics.DrawString(txtTo2.Text, oDataFont4, blackBrush, lineStart + 500, y + 5);
             e.Graphics.DrawString(txtEstimatedCementedInterval2.Text, oDataFont4, blackBrush, lineStart + 600, y + 5);
-            y = y + (int)(lineSpace * 2);
+            y = y + lineSpace * 2;
             linePosText = (int)leftMargin + 160;
             e.Graphics.DrawString("Drilling Contractor : ", oDataFont, blackBrush, leftIndent, y);
             e.Graphics.DrawString(this.txtDrillingContractor.Text, oDataFont4, blackBrush, linePosText, y);
@@ -372,7 +372,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             e.Graphics.DrawLine(blackPen, linePosText + 80, y + lineOffset, rightIndent, y + lineOffset);
 
 
-            y = y + (int)(lineSpace * 3);
+            y = y + lineSpace * 3;
             linePosText = (int)leftMargin + 250;
 
             // The signature image is drawn only once a file name has been picked, and it is

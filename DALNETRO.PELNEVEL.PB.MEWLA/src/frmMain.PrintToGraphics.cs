@@ -238,7 +238,7 @@ public partial class frmMain : Form
 			oGraphics.DrawString(txtBCEWDistance.Text + "m " + getBCEWCheckBoxText() + " of Sec " + txtBCEWSection.Text, oFontCourierNew, oSolidBrushBlack, (iMargin + iRight2) / 2 + iCol2, iRow + 5);
 
 			/********** EXTRA LOCATION INFO ********************/
-			iRow = iRow + (int)(iPitch * 2);
+			iRow = iRow + iPitch * 2;
 			iCol = iLeft + 107;
 			oGraphics.DrawString("Surface Owner", oFontVeryBigBold, oSolidBrushBlack, iMargin, iRow);
 			oGraphics.DrawString(txtSurfaceOwner.Text, oFontCourierNew, oSolidBrushBlack, iCol, iRow);
@@ -350,7 +350,7 @@ public partial class frmMain : Form
 			oGraphics.DrawString(txtTo2.Text, oFontCourierNew, oSolidBrushBlack, iCol + 500, iRow + 5);
 			oGraphics.DrawString(txtEstimatedCementedInterval2.Text, oFontCourierNew, oSolidBrushBlack, iCol + 600, iRow + 5);
 
-			iRow = iRow + (int)(iPitch * 2);
+			iRow = iRow + iPitch * 2;
 			iCol = iLeft + 127;
 			oGraphics.DrawString("Drilling Contractor", oFontVeryBigBold, oSolidBrushBlack, iMargin, iRow);
 			oGraphics.DrawString(txtDrillingContractor.Text, oFontCourierNew, oSolidBrushBlack, iCol, iRow);
@@ -386,7 +386,7 @@ public partial class frmMain : Form
 			// the Bitmap constructor throws.
 			if (oOpenFileDialogSignature != null)
 			{
-			  Bitmap bmpSignature = new Bitmap(oOpenFileDialogSignature.FileName.ToString());
+			  Bitmap bmpSignature = new Bitmap(oOpenFileDialogSignature.FileName);
 			  // The signature's x position is fixed at 500, not based on iLeft, so it lines up
 			  // with the signature line that starts at 425.
 			  oGraphics.DrawImage(bmpSignature, 500, iRow - 40, 200, 50);

@@ -501,11 +501,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         /// </summary>
         private bool isNumaric(string strText)
         {
-            bool retVal;
             double dblVal = 0.0;
 
-            retVal = double.TryParse(strText, out dblVal);
-            return retVal;
+            return double.TryParse(strText, out dblVal);
         }
         /// <summary>
         /// Checks whether the text parses as an Int32. Decimals and values beyond Int32 range
@@ -513,11 +511,9 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
         /// </summary>
         private bool isInteger(string strText)
         {
-            bool retVal;
             int iVal = 0;
 
-            retVal = int.TryParse(strText, out iVal);
-            return retVal;
+            return int.TryParse(strText, out iVal);
         }
         /// <summary>
         /// Validates the form, asks for confirmation, then builds the application folder, zips it
@@ -529,7 +525,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
             string strApplicationFolder = "";
             string strRootFolder = "";
             string strZipPath = "";
-            DataComm.Uploader oUplaoder;
+            DataComm.Uploader oUploader;
             if (validateInputs() == true)
             {
                 if (MessageBox.Show("You are about to submit licence application. Do you want to continue?", "Digital Licences", System.Windows.Forms.MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -560,10 +556,10 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
                         // The archive is written inside the same folder it is built from.
                         strZipPath = strApplicationFolder + Path.DirectorySeparatorChar + "MEWLA_" + strCurrentApplicationFolderName + ".mewla";
                         ZipUtil.ZipUtil.ZipFiles(strApplicationFolder, strZipPath, "ZIP_PASSWORD_PLACEHOLDER");
-                        oUplaoder = new DataComm.Uploader();
+                        oUploader = new DataComm.Uploader();
                         // The upload runs only after the zip call returns. Any exception from
                         // either step jumps to the catch, and the success message is skipped.
-                        oUplaoder.StartUpload(m_strFTPServer, m_iFTPPort, m_strFTPUsername, m_strFTPPassword, strZipPath);
+                        oUploader.StartUpload(m_strFTPServer, m_iFTPPort, m_strFTPUsername, m_strFTPPassword, strZipPath);
                         MessageBox.Show("Application submitted successfully");
                     }
                     catch (Exception ex)

@@ -34,7 +34,7 @@ namespace DALNETRO.PELNEVEL.PB.MEWLA
 		private const string MINERAL_OWNER_TYPE_PORTIONAL	= "PORTIONAL";
 
 		//FTP Method Constants
-		private const string FTP_CONFIG_FILE					= "config\\ftp_config.xml";
+		private static readonly string FTP_CONFIG_FILE		= System.IO.Path.Combine("config", "ftp_config.xml");
 
 		private System.Windows.Forms.Panel panel1;
 		private System.Windows.Forms.TextBox txtResponsibleAgentOfCompanyAtWell;
